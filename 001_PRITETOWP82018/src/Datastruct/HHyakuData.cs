@@ -235,7 +235,7 @@ namespace PRITETO.WP8_2018.Datastruct {
 
         private const int score_SHIFT = 0;
 
-        public const UInt32 padding_10_0_MAXVALUE = 16777215;
+        public const UInt32 padding_10_0_MAXVALUE = 65535;
 
         /// <summary>
         /// The shift of 16 places padding_10_0 in the upper half of word 1.
@@ -607,8 +607,8 @@ namespace PRITETO.WP8_2018.Datastruct {
                 return ((UInt32)(((((((UInt32)(this.__bitfield1))) & 4294901760))) >> 16));
             }
             set {
-                if ((value > 16777215)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 16777215 + ")");
+                if ((value > 65535)) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + 65535 + ")");
                 }
                 this.__bitfield1 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield1)) & ~((UInt32)((16777215u << 16)))))) | (((UInt32)(((UInt32)((value << 16)))))) & ((UInt32)((16777215u << 16)))));
             }
