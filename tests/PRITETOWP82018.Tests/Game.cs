@@ -14,32 +14,19 @@ namespace PRITETO.WP8_2018.Tests
 	/// </summary>
 	public sealed class Game : IDisposable
 	{
-		const uint FixedStart = 0x00C00000;
-		const uint TableStart = 0x01000000;
+		Process process_;
 
-		readonly Process process_;
+		public Game() => Reset();
 
-		public Game()
+		public ProcessMemory Memory { get; private set; }
+
+		/// <summary> Starts a fresh stand-in: its tables in place and all else zero. </summary>
+		public void Reset()
 		{
+			Dispose();
 			process_ = Process.Start(new ProcessStartInfo(Path.Combine(AppContext.BaseDirectory, "WP8_2018")) { RedirectStandardOutput = true });
 			process_.StandardOutput.ReadLine();
 			Memory = new ProcessMemory("WP8_2018.EXE", ReadWriteMode.ReadWrite);
-		}
-
-		public ProcessMemory Memory { get; }
-
-		/// <summary> Zeroes the game's memory and points every table of the configuration at its own room. </summary>
-		public void Reset(ConfigurationInterface config)
-		{
-			Memory.WriteMemory(FixedStart, new byte[TableStart - FixedStart]);
-			uint next = TableStart;
-			foreach (var property in typeof(ConfigurationInterface).GetProperties().Where(p => p.PropertyType == typeof(ProcessMemoryTableConfiguration))) {
-				var table = (ProcessMemoryTableConfiguration)property.GetValue(config);
-				uint size = table.RecordSize * table.RecordMaxLength;
-				Plant(table.PointerAddress, next);
-				Memory.WriteMemory(next, new byte[size]);
-				next += size;
-			}
 		}
 
 		public uint TableAddress(ProcessMemoryTableConfiguration table) => BitConverter.ToUInt32(Memory.ReadMemory(table.PointerAddress, 4), 0);
@@ -48,9 +35,9 @@ namespace PRITETO.WP8_2018.Tests
 
 		public void Dispose()
 		{
-			Memory.Dispose();
-			process_.Kill();
-			process_.WaitForExit();
+			Memory?.Dispose();
+			process_?.Kill();
+			process_?.WaitForExit();
 		}
 	}
 

@@ -15,7 +15,7 @@ namespace PRITETO.WP8_2018.Tests
 		public HorseTests(Game game)
 		{
 			game_ = game;
-			game_.Reset(config_);
+			game_.Reset();
 		}
 
 		void PlantBlood(uint n, uint father_num, uint mother_num)

@@ -17,7 +17,7 @@ namespace PRITETO.WP8_2018.Tests
 		public LinkTests(Game game)
 		{
 			game_ = game;
-			game_.Reset(config_);
+			game_.Reset();
 		}
 
 		uint AbilityAddress(uint n) => game_.TableAddress(config_.HorseAbilityTable) + n * config_.HorseAbilityTable.RecordSize;
@@ -45,7 +45,6 @@ namespace PRITETO.WP8_2018.Tests
 		[MemberData(nameof(Configurations))]
 		public void ARecordPlantedInATableReadsBackThroughItsWrapper(ConfigurationInterface config)
 		{
-			game_.Reset(config);
 			uint[] words = { 0x12345678, 1, 2, 3, 4, 5, 6 };
 			game_.Plant(game_.TableAddress(config.HorseAbilityTable) + 5 * config.HorseAbilityTable.RecordSize, words);
 			using (var wp = new WP8(config)) {
