@@ -16,11 +16,9 @@ namespace PRITETO.WP8_2018.Tests
 	{
 		Process process_;
 
-		public Game() => Reset();
-
 		public ProcessMemory Memory { get; private set; }
 
-		/// <summary> Starts a fresh stand-in: its tables in place and all else zero. </summary>
+		/// <summary> Starts a fresh stand-in, its tables in place and all else zero; each test class calls it first. </summary>
 		public void Reset()
 		{
 			Dispose();
