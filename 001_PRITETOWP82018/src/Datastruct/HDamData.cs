@@ -378,7 +378,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			set	
 			{
 				if( value > padding_9_MAXVALUE )
-					throw new System.ArgumentException("最大値を超えてます(0-15)");
+					throw new System.ArgumentException("最大値を超えてます(0-7)");
 
 				__bitfield4 = __bitfield4 & ~(padding_9_MAXVALUE << 29) | value << 29;
 			}
