@@ -12,7 +12,7 @@
 #include <sys/mman.h>
 #include <unistd.h>
 
-/* Pointer address, record size and maximum records of each table, as in V101.2.cs (V102 gives the same). */
+/* Pointer address, record size and maximum records of each table, as in V101Constants.cs (V102 gives the same). */
 static const struct { uint32_t pointer, record_size, record_max; } tables[] = {
 	{ 14821972, 28, 30000 },	/* ability */
 	{ 14821964, 24, 43000 },	/* blood */
