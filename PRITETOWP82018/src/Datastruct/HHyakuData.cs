@@ -545,20 +545,20 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 ranking {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield0))) & 255))) >> 0));
+                return this.__bitfield0 & ranking_MAXVALUE;
             }
             set {
                 // A value above 255 throws ArgumentException, whose message includes the allowed
                 // range. The throw happens before the assignment, so the word keeps its old
                 // contents.
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > ranking_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + ranking_MAXVALUE + ")");
                 }
                 // This is a read-modify-write: clear the field's bits with the inverted mask,
                 // shift the new value into place, mask it again, and OR the two. Worked example:
                 // old 0xABCDEF12 with value 3 becomes 0xABCDEF00 after clearing and 0xABCDEF03
                 // after the OR, so padding_0_0 is untouched.
-                this.__bitfield0 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield0)) & ~((UInt32)((255 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((255 << 0)))));
+                this.__bitfield0 = (this.__bitfield0 & ~(ranking_MAXVALUE << 0)) | ((value << 0) & (ranking_MAXVALUE << 0));
             }
         }
 
@@ -568,16 +568,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_0_0 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield0))) & 4294967040))) >> 8));
+                return (this.__bitfield0 & 4294967040) >> 8;
             }
             set {
-                if ((value > 16777215)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 16777215 + ")");
+                if (value > padding_0_0_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_0_0_MAXVALUE + ")");
                 }
-                // The u suffix keeps the shifted mask in UInt32. 16777215 << 8 does not fit in a
-                // signed int, and casting a negative constant to UInt32 is rejected at compile
-                // time, which is also why the top-byte fields below use 255u and 65535u.
-                this.__bitfield0 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield0)) & ~((UInt32)((16777215u << 8)))))) | (((UInt32)(((UInt32)((value << 8)))))) & ((UInt32)((16777215u << 8)))));
+                this.__bitfield0 = (this.__bitfield0 & ~(padding_0_0_MAXVALUE << 8)) | ((value << 8) & (padding_0_0_MAXVALUE << 8));
             }
         }
 
@@ -587,14 +584,14 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 score {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield1))) & 65535))) >> 0));
+                return this.__bitfield1 & score_MAXVALUE;
             }
             set {
                 // Values 0 to 65535 pass. 65536 or more throws before anything is written.
-                if ((value > 65535)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 65535 + ")");
+                if (value > score_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + score_MAXVALUE + ")");
                 }
-                this.__bitfield1 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield1)) & ~((UInt32)((65535 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((65535 << 0)))));
+                this.__bitfield1 = (this.__bitfield1 & ~(score_MAXVALUE << 0)) | ((value << 0) & (score_MAXVALUE << 0));
             }
         }
 
@@ -604,13 +601,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_10_0 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield1))) & 4294901760))) >> 16));
+                return (this.__bitfield1 & 4294901760) >> 16;
             }
             set {
-                if ((value > 65535)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 65535 + ")");
+                if (value > padding_10_0_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_10_0_MAXVALUE + ")");
                 }
-                this.__bitfield1 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield1)) & ~((UInt32)((16777215u << 16)))))) | (((UInt32)(((UInt32)((value << 16)))))) & ((UInt32)((16777215u << 16)))));
+                this.__bitfield1 = (this.__bitfield1 & ~(padding_10_0_MAXVALUE << 16)) | ((value << 16) & (padding_10_0_MAXVALUE << 16));
             }
         }
 
@@ -620,13 +617,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 pranking {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield2))) & 255))) >> 0));
+                return this.__bitfield2 & pranking_MAXVALUE;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > pranking_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + pranking_MAXVALUE + ")");
                 }
-                this.__bitfield2 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield2)) & ~((UInt32)((255 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((255 << 0)))));
+                this.__bitfield2 = (this.__bitfield2 & ~(pranking_MAXVALUE << 0)) | ((value << 0) & (pranking_MAXVALUE << 0));
             }
         }
 
@@ -636,15 +633,15 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_1 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield2))) & 65280))) >> 8));
+                return (this.__bitfield2 & 65280) >> 8;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_1_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_1_MAXVALUE + ")");
                 }
                 // The mask 255 << 8 makes the write touch only bits 8 to 15. pranking, name_2 and
                 // name_3 in the same word survive the update.
-                this.__bitfield2 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield2)) & ~((UInt32)((255 << 8)))))) | (((UInt32)(((UInt32)((value << 8)))))) & ((UInt32)((255 << 8)))));
+                this.__bitfield2 = (this.__bitfield2 & ~(name_1_MAXVALUE << 8)) | ((value << 8) & (name_1_MAXVALUE << 8));
             }
         }
 
@@ -653,13 +650,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_2 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield2))) & 16711680))) >> 16));
+                return (this.__bitfield2 & 16711680) >> 16;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_2_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_2_MAXVALUE + ")");
                 }
-                this.__bitfield2 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield2)) & ~((UInt32)((255 << 16)))))) | (((UInt32)(((UInt32)((value << 16)))))) & ((UInt32)((255 << 16)))));
+                this.__bitfield2 = (this.__bitfield2 & ~(name_2_MAXVALUE << 16)) | ((value << 16) & (name_2_MAXVALUE << 16));
             }
         }
 
@@ -669,15 +666,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_3 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield2))) & 4278190080))) >> 24));
+                return (this.__bitfield2 & 4278190080) >> 24;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_3_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_3_MAXVALUE + ")");
                 }
-                // The shift uses 255u for the same compile-time reason as the 24-bit mask above,
-                // because 255 << 24 does not fit in a signed int.
-                this.__bitfield2 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield2)) & ~((UInt32)((255u << 24)))))) | (((UInt32)(((UInt32)((value << 24)))))) & ((UInt32)((255u << 24)))));
+                this.__bitfield2 = (this.__bitfield2 & ~(name_3_MAXVALUE << 24)) | ((value << 24) & (name_3_MAXVALUE << 24));
             }
         }
 
@@ -687,13 +682,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_4 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield3))) & 255))) >> 0));
+                return this.__bitfield3 & name_4_MAXVALUE;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_4_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_4_MAXVALUE + ")");
                 }
-                this.__bitfield3 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield3)) & ~((UInt32)((255 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((255 << 0)))));
+                this.__bitfield3 = (this.__bitfield3 & ~(name_4_MAXVALUE << 0)) | ((value << 0) & (name_4_MAXVALUE << 0));
             }
         }
 
@@ -703,13 +698,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_5 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield3))) & 65280))) >> 8));
+                return (this.__bitfield3 & 65280) >> 8;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_5_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_5_MAXVALUE + ")");
                 }
-                this.__bitfield3 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield3)) & ~((UInt32)((255 << 8)))))) | (((UInt32)(((UInt32)((value << 8)))))) & ((UInt32)((255 << 8)))));
+                this.__bitfield3 = (this.__bitfield3 & ~(name_5_MAXVALUE << 8)) | ((value << 8) & (name_5_MAXVALUE << 8));
             }
         }
 
@@ -718,29 +713,28 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_6 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield3))) & 16711680))) >> 16));
+                return (this.__bitfield3 & 16711680) >> 16;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_6_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_6_MAXVALUE + ")");
                 }
-                this.__bitfield3 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield3)) & ~((UInt32)((255 << 16)))))) | (((UInt32)(((UInt32)((value << 16)))))) & ((UInt32)((255 << 16)))));
+                this.__bitfield3 = (this.__bitfield3 & ~(name_6_MAXVALUE << 16)) | ((value << 16) & (name_6_MAXVALUE << 16));
             }
         }
 
         /// <summary>
-        /// name_7 is the top byte of word 3, and its setter needs the unsigned mask 255u &lt;&lt;
-        /// 24 for the same reason as name_3's.
+        /// name_7 is the top byte of word 3.
         /// </summary>
         public UInt32 name_7 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield3))) & 4278190080))) >> 24));
+                return (this.__bitfield3 & 4278190080) >> 24;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_7_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_7_MAXVALUE + ")");
                 }
-                this.__bitfield3 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield3)) & ~((UInt32)((255u << 24)))))) | (((UInt32)(((UInt32)((value << 24)))))) & ((UInt32)((255u << 24)))));
+                this.__bitfield3 = (this.__bitfield3 & ~(name_7_MAXVALUE << 24)) | ((value << 24) & (name_7_MAXVALUE << 24));
             }
         }
 
@@ -749,13 +743,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_8 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield4))) & 255))) >> 0));
+                return this.__bitfield4 & name_8_MAXVALUE;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_8_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_8_MAXVALUE + ")");
                 }
-                this.__bitfield4 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield4)) & ~((UInt32)((255 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((255 << 0)))));
+                this.__bitfield4 = (this.__bitfield4 & ~(name_8_MAXVALUE << 0)) | ((value << 0) & (name_8_MAXVALUE << 0));
             }
         }
 
@@ -765,13 +759,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 name_9 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield4))) & 65280))) >> 8));
+                return (this.__bitfield4 & 65280) >> 8;
             }
             set {
-                if ((value > 255)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 255 + ")");
+                if (value > name_9_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + name_9_MAXVALUE + ")");
                 }
-                this.__bitfield4 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield4)) & ~((UInt32)((255 << 8)))))) | (((UInt32)(((UInt32)((value << 8)))))) & ((UInt32)((255 << 8)))));
+                this.__bitfield4 = (this.__bitfield4 & ~(name_9_MAXVALUE << 8)) | ((value << 8) & (name_9_MAXVALUE << 8));
             }
         }
 
@@ -781,15 +775,15 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_4_0 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield4))) & 4294901760))) >> 16));
+                return (this.__bitfield4 & 4294901760) >> 16;
             }
             set {
-                if ((value > 65535)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 65535 + ")");
+                if (value > padding_4_0_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_4_0_MAXVALUE + ")");
                 }
-                // 65535u << 16 keeps the mask in UInt32, so clearing and inserting touch only bits
-                // 16 to 31 and leave name_8 and name_9 intact.
-                this.__bitfield4 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield4)) & ~((UInt32)((65535u << 16)))))) | (((UInt32)(((UInt32)((value << 16)))))) & ((UInt32)((65535u << 16)))));
+                // The mask shifted by 16 covers bits 16 to 31 only, so clearing and inserting
+                // leave name_8 and name_9 intact.
+                this.__bitfield4 = (this.__bitfield4 & ~(padding_4_0_MAXVALUE << 16)) | ((value << 16) & (padding_4_0_MAXVALUE << 16));
             }
         }
 
@@ -800,15 +794,15 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_50 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield5))) & 4294967295))) >> 0));
+                return this.__bitfield5 & padding_50_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_50_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_50_MAXVALUE + ")");
                 }
                 // With an all-ones mask, the inverted mask is zero, so the old word is discarded
                 // entirely. For example, old 0x12345678 with value 7 leaves exactly 7.
-                this.__bitfield5 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield5)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield5 = (this.__bitfield5 & ~(padding_50_MAXVALUE << 0)) | ((value << 0) & (padding_50_MAXVALUE << 0));
             }
         }
 
@@ -818,13 +812,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_60 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield6))) & 4294967295))) >> 0));
+                return this.__bitfield6 & padding_60_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_60_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_60_MAXVALUE + ")");
                 }
-                this.__bitfield6 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield6)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield6 = (this.__bitfield6 & ~(padding_60_MAXVALUE << 0)) | ((value << 0) & (padding_60_MAXVALUE << 0));
             }
         }
 
@@ -834,13 +828,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_70 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield7))) & 4294967295))) >> 0));
+                return this.__bitfield7 & padding_70_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_70_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_70_MAXVALUE + ")");
                 }
-                this.__bitfield7 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield7)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield7 = (this.__bitfield7 & ~(padding_70_MAXVALUE << 0)) | ((value << 0) & (padding_70_MAXVALUE << 0));
             }
         }
 
@@ -849,13 +843,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_80 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield8))) & 4294967295))) >> 0));
+                return this.__bitfield8 & padding_80_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_80_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_80_MAXVALUE + ")");
                 }
-                this.__bitfield8 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield8)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield8 = (this.__bitfield8 & ~(padding_80_MAXVALUE << 0)) | ((value << 0) & (padding_80_MAXVALUE << 0));
             }
         }
 
@@ -865,13 +859,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_90 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield9))) & 4294967295))) >> 0));
+                return this.__bitfield9 & padding_90_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_90_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_90_MAXVALUE + ")");
                 }
-                this.__bitfield9 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield9)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield9 = (this.__bitfield9 & ~(padding_90_MAXVALUE << 0)) | ((value << 0) & (padding_90_MAXVALUE << 0));
             }
         }
 
@@ -880,13 +874,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_100 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield10))) & 4294967295))) >> 0));
+                return this.__bitfield10 & padding_100_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_100_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_100_MAXVALUE + ")");
                 }
-                this.__bitfield10 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield10)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield10 = (this.__bitfield10 & ~(padding_100_MAXVALUE << 0)) | ((value << 0) & (padding_100_MAXVALUE << 0));
             }
         }
 
@@ -895,13 +889,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_110 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield11))) & 4294967295))) >> 0));
+                return this.__bitfield11 & padding_110_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_110_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_110_MAXVALUE + ")");
                 }
-                this.__bitfield11 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield11)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield11 = (this.__bitfield11 & ~(padding_110_MAXVALUE << 0)) | ((value << 0) & (padding_110_MAXVALUE << 0));
             }
         }
 
@@ -911,13 +905,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_120 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield12))) & 4294967295))) >> 0));
+                return this.__bitfield12 & padding_120_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_120_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_120_MAXVALUE + ")");
                 }
-                this.__bitfield12 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield12)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield12 = (this.__bitfield12 & ~(padding_120_MAXVALUE << 0)) | ((value << 0) & (padding_120_MAXVALUE << 0));
             }
         }
 
@@ -927,13 +921,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_130 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield13))) & 4294967295))) >> 0));
+                return this.__bitfield13 & padding_130_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_130_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_130_MAXVALUE + ")");
                 }
-                this.__bitfield13 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield13)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield13 = (this.__bitfield13 & ~(padding_130_MAXVALUE << 0)) | ((value << 0) & (padding_130_MAXVALUE << 0));
             }
         }
 
@@ -942,13 +936,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_140 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield14))) & 4294967295))) >> 0));
+                return this.__bitfield14 & padding_140_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_140_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_140_MAXVALUE + ")");
                 }
-                this.__bitfield14 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield14)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield14 = (this.__bitfield14 & ~(padding_140_MAXVALUE << 0)) | ((value << 0) & (padding_140_MAXVALUE << 0));
             }
         }
 
@@ -957,13 +951,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_150 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield15))) & 4294967295))) >> 0));
+                return this.__bitfield15 & padding_150_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_150_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_150_MAXVALUE + ")");
                 }
-                this.__bitfield15 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield15)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield15 = (this.__bitfield15 & ~(padding_150_MAXVALUE << 0)) | ((value << 0) & (padding_150_MAXVALUE << 0));
             }
         }
 
@@ -973,13 +967,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_160 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield16))) & 4294967295))) >> 0));
+                return this.__bitfield16 & padding_160_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_160_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_160_MAXVALUE + ")");
                 }
-                this.__bitfield16 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield16)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield16 = (this.__bitfield16 & ~(padding_160_MAXVALUE << 0)) | ((value << 0) & (padding_160_MAXVALUE << 0));
             }
         }
 
@@ -988,13 +982,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_170 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield17))) & 4294967295))) >> 0));
+                return this.__bitfield17 & padding_170_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_170_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_170_MAXVALUE + ")");
                 }
-                this.__bitfield17 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield17)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield17 = (this.__bitfield17 & ~(padding_170_MAXVALUE << 0)) | ((value << 0) & (padding_170_MAXVALUE << 0));
             }
         }
 
@@ -1003,13 +997,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_180 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield18))) & 4294967295))) >> 0));
+                return this.__bitfield18 & padding_180_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_180_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_180_MAXVALUE + ")");
                 }
-                this.__bitfield18 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield18)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield18 = (this.__bitfield18 & ~(padding_180_MAXVALUE << 0)) | ((value << 0) & (padding_180_MAXVALUE << 0));
             }
         }
 
@@ -1019,13 +1013,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_190 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield19))) & 4294967295))) >> 0));
+                return this.__bitfield19 & padding_190_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_190_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_190_MAXVALUE + ")");
                 }
-                this.__bitfield19 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield19)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield19 = (this.__bitfield19 & ~(padding_190_MAXVALUE << 0)) | ((value << 0) & (padding_190_MAXVALUE << 0));
             }
         }
 
@@ -1034,13 +1028,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_200 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield20))) & 4294967295))) >> 0));
+                return this.__bitfield20 & padding_200_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_200_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_200_MAXVALUE + ")");
                 }
-                this.__bitfield20 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield20)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield20 = (this.__bitfield20 & ~(padding_200_MAXVALUE << 0)) | ((value << 0) & (padding_200_MAXVALUE << 0));
             }
         }
 
@@ -1049,13 +1043,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_210 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield21))) & 4294967295))) >> 0));
+                return this.__bitfield21 & padding_210_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_210_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_210_MAXVALUE + ")");
                 }
-                this.__bitfield21 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield21)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield21 = (this.__bitfield21 & ~(padding_210_MAXVALUE << 0)) | ((value << 0) & (padding_210_MAXVALUE << 0));
             }
         }
 
@@ -1064,13 +1058,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_220 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield22))) & 4294967295))) >> 0));
+                return this.__bitfield22 & padding_220_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_220_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_220_MAXVALUE + ")");
                 }
-                this.__bitfield22 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield22)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield22 = (this.__bitfield22 & ~(padding_220_MAXVALUE << 0)) | ((value << 0) & (padding_220_MAXVALUE << 0));
             }
         }
 
@@ -1079,13 +1073,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_230 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield23))) & 4294967295))) >> 0));
+                return this.__bitfield23 & padding_230_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_230_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_230_MAXVALUE + ")");
                 }
-                this.__bitfield23 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield23)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield23 = (this.__bitfield23 & ~(padding_230_MAXVALUE << 0)) | ((value << 0) & (padding_230_MAXVALUE << 0));
             }
         }
 
@@ -1094,13 +1088,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_240 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield24))) & 4294967295))) >> 0));
+                return this.__bitfield24 & padding_240_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_240_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_240_MAXVALUE + ")");
                 }
-                this.__bitfield24 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield24)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield24 = (this.__bitfield24 & ~(padding_240_MAXVALUE << 0)) | ((value << 0) & (padding_240_MAXVALUE << 0));
             }
         }
 
@@ -1109,13 +1103,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_250 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield25))) & 4294967295))) >> 0));
+                return this.__bitfield25 & padding_250_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_250_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_250_MAXVALUE + ")");
                 }
-                this.__bitfield25 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield25)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield25 = (this.__bitfield25 & ~(padding_250_MAXVALUE << 0)) | ((value << 0) & (padding_250_MAXVALUE << 0));
             }
         }
 
@@ -1124,13 +1118,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_260 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield26))) & 4294967295))) >> 0));
+                return this.__bitfield26 & padding_260_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_260_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_260_MAXVALUE + ")");
                 }
-                this.__bitfield26 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield26)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield26 = (this.__bitfield26 & ~(padding_260_MAXVALUE << 0)) | ((value << 0) & (padding_260_MAXVALUE << 0));
             }
         }
 
@@ -1139,13 +1133,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_270 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield27))) & 4294967295))) >> 0));
+                return this.__bitfield27 & padding_270_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_270_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_270_MAXVALUE + ")");
                 }
-                this.__bitfield27 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield27)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield27 = (this.__bitfield27 & ~(padding_270_MAXVALUE << 0)) | ((value << 0) & (padding_270_MAXVALUE << 0));
             }
         }
 
@@ -1154,13 +1148,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_280 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield28))) & 4294967295))) >> 0));
+                return this.__bitfield28 & padding_280_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_280_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_280_MAXVALUE + ")");
                 }
-                this.__bitfield28 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield28)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield28 = (this.__bitfield28 & ~(padding_280_MAXVALUE << 0)) | ((value << 0) & (padding_280_MAXVALUE << 0));
             }
         }
 
@@ -1170,13 +1164,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_290 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield29))) & 4294967295))) >> 0));
+                return this.__bitfield29 & padding_290_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_290_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_290_MAXVALUE + ")");
                 }
-                this.__bitfield29 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield29)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield29 = (this.__bitfield29 & ~(padding_290_MAXVALUE << 0)) | ((value << 0) & (padding_290_MAXVALUE << 0));
             }
         }
 
@@ -1185,13 +1179,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_300 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield30))) & 4294967295))) >> 0));
+                return this.__bitfield30 & padding_300_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_300_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_300_MAXVALUE + ")");
                 }
-                this.__bitfield30 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield30)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield30 = (this.__bitfield30 & ~(padding_300_MAXVALUE << 0)) | ((value << 0) & (padding_300_MAXVALUE << 0));
             }
         }
 
@@ -1201,13 +1195,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_310 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield31))) & 4294967295))) >> 0));
+                return this.__bitfield31 & padding_310_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_310_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_310_MAXVALUE + ")");
                 }
-                this.__bitfield31 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield31)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield31 = (this.__bitfield31 & ~(padding_310_MAXVALUE << 0)) | ((value << 0) & (padding_310_MAXVALUE << 0));
             }
         }
 
@@ -1216,13 +1210,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_320 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield32))) & 4294967295))) >> 0));
+                return this.__bitfield32 & padding_320_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_320_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_320_MAXVALUE + ")");
                 }
-                this.__bitfield32 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield32)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield32 = (this.__bitfield32 & ~(padding_320_MAXVALUE << 0)) | ((value << 0) & (padding_320_MAXVALUE << 0));
             }
         }
 
@@ -1231,13 +1225,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_330 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield33))) & 4294967295))) >> 0));
+                return this.__bitfield33 & padding_330_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_330_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_330_MAXVALUE + ")");
                 }
-                this.__bitfield33 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield33)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield33 = (this.__bitfield33 & ~(padding_330_MAXVALUE << 0)) | ((value << 0) & (padding_330_MAXVALUE << 0));
             }
         }
 
@@ -1247,13 +1241,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_340 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield34))) & 4294967295))) >> 0));
+                return this.__bitfield34 & padding_340_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_340_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_340_MAXVALUE + ")");
                 }
-                this.__bitfield34 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield34)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield34 = (this.__bitfield34 & ~(padding_340_MAXVALUE << 0)) | ((value << 0) & (padding_340_MAXVALUE << 0));
             }
         }
 
@@ -1262,13 +1256,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_350 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield35))) & 4294967295))) >> 0));
+                return this.__bitfield35 & padding_350_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_350_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_350_MAXVALUE + ")");
                 }
-                this.__bitfield35 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield35)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield35 = (this.__bitfield35 & ~(padding_350_MAXVALUE << 0)) | ((value << 0) & (padding_350_MAXVALUE << 0));
             }
         }
 
@@ -1277,13 +1271,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_360 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield36))) & 4294967295))) >> 0));
+                return this.__bitfield36 & padding_360_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_360_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_360_MAXVALUE + ")");
                 }
-                this.__bitfield36 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield36)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield36 = (this.__bitfield36 & ~(padding_360_MAXVALUE << 0)) | ((value << 0) & (padding_360_MAXVALUE << 0));
             }
         }
 
@@ -1292,13 +1286,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_370 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield37))) & 4294967295))) >> 0));
+                return this.__bitfield37 & padding_370_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_370_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_370_MAXVALUE + ")");
                 }
-                this.__bitfield37 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield37)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield37 = (this.__bitfield37 & ~(padding_370_MAXVALUE << 0)) | ((value << 0) & (padding_370_MAXVALUE << 0));
             }
         }
 
@@ -1307,13 +1301,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_380 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield38))) & 4294967295))) >> 0));
+                return this.__bitfield38 & padding_380_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_380_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_380_MAXVALUE + ")");
                 }
-                this.__bitfield38 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield38)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield38 = (this.__bitfield38 & ~(padding_380_MAXVALUE << 0)) | ((value << 0) & (padding_380_MAXVALUE << 0));
             }
         }
 
@@ -1322,13 +1316,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_390 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield39))) & 4294967295))) >> 0));
+                return this.__bitfield39 & padding_390_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_390_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_390_MAXVALUE + ")");
                 }
-                this.__bitfield39 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield39)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield39 = (this.__bitfield39 & ~(padding_390_MAXVALUE << 0)) | ((value << 0) & (padding_390_MAXVALUE << 0));
             }
         }
 
@@ -1337,13 +1331,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_400 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield40))) & 4294967295))) >> 0));
+                return this.__bitfield40 & padding_400_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_400_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_400_MAXVALUE + ")");
                 }
-                this.__bitfield40 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield40)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield40 = (this.__bitfield40 & ~(padding_400_MAXVALUE << 0)) | ((value << 0) & (padding_400_MAXVALUE << 0));
             }
         }
 
@@ -1352,13 +1346,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_410 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield41))) & 4294967295))) >> 0));
+                return this.__bitfield41 & padding_410_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_410_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_410_MAXVALUE + ")");
                 }
-                this.__bitfield41 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield41)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield41 = (this.__bitfield41 & ~(padding_410_MAXVALUE << 0)) | ((value << 0) & (padding_410_MAXVALUE << 0));
             }
         }
 
@@ -1367,13 +1361,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_420 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield42))) & 4294967295))) >> 0));
+                return this.__bitfield42 & padding_420_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_420_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_420_MAXVALUE + ")");
                 }
-                this.__bitfield42 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield42)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield42 = (this.__bitfield42 & ~(padding_420_MAXVALUE << 0)) | ((value << 0) & (padding_420_MAXVALUE << 0));
             }
         }
 
@@ -1382,13 +1376,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_430 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield43))) & 4294967295))) >> 0));
+                return this.__bitfield43 & padding_430_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_430_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_430_MAXVALUE + ")");
                 }
-                this.__bitfield43 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield43)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield43 = (this.__bitfield43 & ~(padding_430_MAXVALUE << 0)) | ((value << 0) & (padding_430_MAXVALUE << 0));
             }
         }
 
@@ -1397,13 +1391,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_440 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield44))) & 4294967295))) >> 0));
+                return this.__bitfield44 & padding_440_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_440_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_440_MAXVALUE + ")");
                 }
-                this.__bitfield44 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield44)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield44 = (this.__bitfield44 & ~(padding_440_MAXVALUE << 0)) | ((value << 0) & (padding_440_MAXVALUE << 0));
             }
         }
 
@@ -1412,13 +1406,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_450 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield45))) & 4294967295))) >> 0));
+                return this.__bitfield45 & padding_450_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_450_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_450_MAXVALUE + ")");
                 }
-                this.__bitfield45 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield45)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield45 = (this.__bitfield45 & ~(padding_450_MAXVALUE << 0)) | ((value << 0) & (padding_450_MAXVALUE << 0));
             }
         }
 
@@ -1427,13 +1421,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_460 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield46))) & 4294967295))) >> 0));
+                return this.__bitfield46 & padding_460_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_460_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_460_MAXVALUE + ")");
                 }
-                this.__bitfield46 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield46)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield46 = (this.__bitfield46 & ~(padding_460_MAXVALUE << 0)) | ((value << 0) & (padding_460_MAXVALUE << 0));
             }
         }
 
@@ -1442,13 +1436,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_470 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield47))) & 4294967295))) >> 0));
+                return this.__bitfield47 & padding_470_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_470_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_470_MAXVALUE + ")");
                 }
-                this.__bitfield47 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield47)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield47 = (this.__bitfield47 & ~(padding_470_MAXVALUE << 0)) | ((value << 0) & (padding_470_MAXVALUE << 0));
             }
         }
 
@@ -1457,13 +1451,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_480 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield48))) & 4294967295))) >> 0));
+                return this.__bitfield48 & padding_480_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_480_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_480_MAXVALUE + ")");
                 }
-                this.__bitfield48 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield48)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield48 = (this.__bitfield48 & ~(padding_480_MAXVALUE << 0)) | ((value << 0) & (padding_480_MAXVALUE << 0));
             }
         }
 
@@ -1472,13 +1466,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_490 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield49))) & 4294967295))) >> 0));
+                return this.__bitfield49 & padding_490_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_490_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_490_MAXVALUE + ")");
                 }
-                this.__bitfield49 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield49)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield49 = (this.__bitfield49 & ~(padding_490_MAXVALUE << 0)) | ((value << 0) & (padding_490_MAXVALUE << 0));
             }
         }
 
@@ -1487,13 +1481,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_500 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield50))) & 4294967295))) >> 0));
+                return this.__bitfield50 & padding_500_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_500_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_500_MAXVALUE + ")");
                 }
-                this.__bitfield50 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield50)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield50 = (this.__bitfield50 & ~(padding_500_MAXVALUE << 0)) | ((value << 0) & (padding_500_MAXVALUE << 0));
             }
         }
 
@@ -1502,13 +1496,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_510 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield51))) & 4294967295))) >> 0));
+                return this.__bitfield51 & padding_510_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_510_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_510_MAXVALUE + ")");
                 }
-                this.__bitfield51 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield51)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield51 = (this.__bitfield51 & ~(padding_510_MAXVALUE << 0)) | ((value << 0) & (padding_510_MAXVALUE << 0));
             }
         }
 
@@ -1517,13 +1511,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_520 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield52))) & 4294967295))) >> 0));
+                return this.__bitfield52 & padding_520_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_520_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_520_MAXVALUE + ")");
                 }
-                this.__bitfield52 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield52)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield52 = (this.__bitfield52 & ~(padding_520_MAXVALUE << 0)) | ((value << 0) & (padding_520_MAXVALUE << 0));
             }
         }
 
@@ -1532,13 +1526,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_530 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield53))) & 4294967295))) >> 0));
+                return this.__bitfield53 & padding_530_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_530_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_530_MAXVALUE + ")");
                 }
-                this.__bitfield53 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield53)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield53 = (this.__bitfield53 & ~(padding_530_MAXVALUE << 0)) | ((value << 0) & (padding_530_MAXVALUE << 0));
             }
         }
 
@@ -1548,13 +1542,13 @@ namespace PRITETO.WP8_2018.Datastruct {
         /// </summary>
         public UInt32 padding_540 {
             get {
-                return ((UInt32)(((((((UInt32)(this.__bitfield54))) & 4294967295))) >> 0));
+                return this.__bitfield54 & padding_540_MAXVALUE;
             }
             set {
-                if ((value > 4294967295)) {
-                    throw new System.ArgumentException("最大値を超えてます(0-" + 4294967295 + ")");
+                if (value > padding_540_MAXVALUE) {
+                    throw new System.ArgumentException("最大値を超えてます(0-" + padding_540_MAXVALUE + ")");
                 }
-                this.__bitfield54 = ((UInt32)((((UInt32)(((UInt32)(this.__bitfield54)) & ~((UInt32)((4294967295 << 0)))))) | (((UInt32)(((UInt32)((value << 0)))))) & ((UInt32)((4294967295 << 0)))));
+                this.__bitfield54 = (this.__bitfield54 & ~(padding_540_MAXVALUE << 0)) | ((value << 0) & (padding_540_MAXVALUE << 0));
             }
         }
 
