@@ -147,7 +147,7 @@ namespace PRITETO.WP8_2018 {
 			byte b = ProcessMemory.ReadMemory(config_.CurrentWeekAddress, 1)[0];
 			// The byte is split into nibbles and combined as low*4 + high, then 4 is subtracted
 			// when the high nibble exceeds 3 and another 4 when it exceeds 7.
-			int high_uint4 = (int)b >> 4;
+			int high_uint4 = b >> 4;
 			int low_uint4 = b & 0xF;
 			int week_number = (low_uint4 * 4) + high_uint4;
 			// Example: 0x52 gives 2*4+5 = 13, minus 4 = 9; 0x92 gives 2*4+9 = 17, minus 8 = 9;
@@ -162,7 +162,7 @@ namespace PRITETO.WP8_2018 {
 		/// </summary>
 		public uint GetCurrentWeekNumberOld() {
 			byte b = ProcessMemory.ReadMemory(config_.CurrentWeekAddress, 1)[0];
-			int high_uint4 = (int)b >> 4;
+			int high_uint4 = b >> 4;
 			int low_uint4 = b & 0xF;
 			int week_number = (low_uint4 * 4) + high_uint4;
 			return (uint)week_number;

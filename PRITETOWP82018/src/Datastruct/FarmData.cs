@@ -35,13 +35,13 @@ namespace PRITETO.WP8_2018.Datastruct
                 }
                 // 2684354559 is 0x9FFFFFFF, which clears bits 29-30 while keeping bit 31 and bits
                 // 0-28; a value of at most 3 shifted by 29 fits exactly in those two bits.
-                this.__bitfield0 = ((uint)(((uint)(this.__bitfield0 & 2684354559))
-                            | (value << 29)));
+                this.__bitfield0 = (this.__bitfield0 & 2684354559)
+                            | (value << 29);
             }
             get {
                 // Example: a word of 0x40000000 shifted by 29 gives 2, and the mask of 3 would
                 // also remove bit 31 if it were set.
-                return ((uint)(((this.__bitfield0 >> 29) & sire_MAXVALUE)));
+                return (this.__bitfield0 >> 29) & sire_MAXVALUE;
             }
         }
         /// <summary>

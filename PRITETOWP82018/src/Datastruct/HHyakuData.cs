@@ -1674,7 +1674,7 @@ namespace PRITETO.WP8_2018.Datastruct {
             // ArgumentException with the actual length in the message. A null array fails earlier,
             // when its Length is read. Since the check runs before any word is assigned, a
             // wrong-length array leaves the instance unchanged.
-            if ((((uint)(data.Length)) != 55)) {
+            if (data.Length != 55) {
                 throw new System.ArgumentException(string.Format("期待するサイズと異なるサイズの配列です({0} for 55)", data.Length));
             }
             // Element i goes to backing word i, in the same order Decode uses to produce the

@@ -107,13 +107,13 @@ namespace PRITETO.WP8_2018.Datastruct
                 // 4294950912 is 0xFFFFC000, which clears bits 0-13 and keeps the other five
                 // fields; value needs no shift because this field starts at bit 0. Example:
                 // setting 5 into a __bitfield1 of 0x00048123 gives 0x00048005.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 4294950912))
-                            | value));
+                this.__bitfield1 = (this.__bitfield1 & 4294950912)
+                            | value;
             }
             get {
                 // Masking with the maximum 16383 (0x3FFF) keeps the low 14 bits, so a word of
                 // 0x00048123 reads as 0x123, which is 291.
-                return ((uint)((this.__bitfield1 & keikanensu_MAXVALUE)));
+                return this.__bitfield1 & keikanensu_MAXVALUE;
             }
         }
         /// <summary>
@@ -128,13 +128,13 @@ namespace PRITETO.WP8_2018.Datastruct
                 }
                 // 4294950911 is 0xFFFFBFFF, which clears only bit 14 before the new flag is
                 // shifted into it.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 4294950911))
-                            | (value << 14)));
+                this.__bitfield1 = (this.__bitfield1 & 4294950911)
+                            | (value << 14);
             }
             get {
                 // Shifting right by 14 brings the flag down to bit 0, and the mask of 1 drops the
                 // higher fields; 0x00048123 gives 0 because bit 14 is clear.
-                return ((uint)(((this.__bitfield1 >> 14) & meihin_MAXVALUE)));
+                return (this.__bitfield1 >> 14) & meihin_MAXVALUE;
             }
         }
         /// <summary>
@@ -152,12 +152,12 @@ namespace PRITETO.WP8_2018.Datastruct
                 }
                 // 4294868991 is 0xFFFE7FFF, which clears bits 15 and 16; value << 15 cannot reach
                 // bit 17 because the check caps value at 3.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 4294868991))
-                            | (value << 15)));
+                this.__bitfield1 = (this.__bitfield1 & 4294868991)
+                            | (value << 15);
             }
             get {
                 // With a word of 0x00048123, shifting by 15 gives 9, and masking with 3 leaves 1.
-                return ((uint)(((this.__bitfield1 >> 15) & padding_10_MAXVALUE)));
+                return (this.__bitfield1 >> 15) & padding_10_MAXVALUE;
             }
         }
         /// <summary>
@@ -172,11 +172,11 @@ namespace PRITETO.WP8_2018.Datastruct
                     throw new System.ArgumentException("最大値を超えてます(0-1)");
                 }
                 // 4294836223 is 0xFFFDFFFF, which clears only bit 17.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 4294836223))
-                            | (value << 17)));
+                this.__bitfield1 = (this.__bitfield1 & 4294836223)
+                            | (value << 17);
             }
             get {
-                return ((uint)(((this.__bitfield1 >> 17) & syoukaku_MAXVALUE)));
+                return (this.__bitfield1 >> 17) & syoukaku_MAXVALUE;
             }
         }
         /// <summary>
@@ -190,12 +190,12 @@ namespace PRITETO.WP8_2018.Datastruct
                     throw new System.ArgumentException("最大値を超えてます(0-1)");
                 }
                 // 4294705151 is 0xFFFBFFFF, which clears only bit 18.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 4294705151))
-                            | (value << 18)));
+                this.__bitfield1 = (this.__bitfield1 & 4294705151)
+                            | (value << 18);
             }
             get {
                 // A word of 0x00048123 has bit 18 set, so this returns 1.
-                return ((uint)(((this.__bitfield1 >> 18) & zetumetu_MAXVALUE)));
+                return (this.__bitfield1 >> 18) & zetumetu_MAXVALUE;
             }
         }
         /// <summary>
@@ -210,13 +210,13 @@ namespace PRITETO.WP8_2018.Datastruct
                 // 524287 is 0x0007FFFF, which keeps bits 0-18 for the five lower fields and clears
                 // bits 19-31; a value of 13 bits shifted by 19 ends exactly at bit 31, so no bits
                 // are lost off the top.
-                this.__bitfield1 = ((uint)(((uint)(this.__bitfield1 & 524287))
-                            | (value << 19)));
+                this.__bitfield1 = (this.__bitfield1 & 524287)
+                            | (value << 19);
             }
             get {
                 // The shift alone already leaves at most 13 bits, so the mask of 8191 does not
                 // change the result.
-                return ((uint)(((this.__bitfield1 >> 19) & padding_11_MAXVALUE)));
+                return (this.__bitfield1 >> 19) & padding_11_MAXVALUE;
             }
         }
         /// <summary>
@@ -236,7 +236,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield264 = value;
             }
             get {
-                return ((uint)((this.__bitfield264 & name_1_MAXVALUE)));
+                return this.__bitfield264 & name_1_MAXVALUE;
             }
         }
         /// <summary>
@@ -252,7 +252,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield265 = value;
             }
             get {
-                return ((uint)((this.__bitfield265 & name_2_MAXVALUE)));
+                return this.__bitfield265 & name_2_MAXVALUE;
             }
         }
         /// <summary>
@@ -267,7 +267,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield266 = value;
             }
             get {
-                return ((uint)((this.__bitfield266 & name_3_MAXVALUE)));
+                return this.__bitfield266 & name_3_MAXVALUE;
             }
         }
         /// <summary>
@@ -282,7 +282,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield267 = value;
             }
             get {
-                return ((uint)((this.__bitfield267 & name_4_MAXVALUE)));
+                return this.__bitfield267 & name_4_MAXVALUE;
             }
         }
         /// <summary>
@@ -297,7 +297,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield268 = value;
             }
             get {
-                return ((uint)((this.__bitfield268 & name_5_MAXVALUE)));
+                return this.__bitfield268 & name_5_MAXVALUE;
             }
         }
         /// <summary>
@@ -312,7 +312,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield269 = value;
             }
             get {
-                return ((uint)((this.__bitfield269 & name_6_MAXVALUE)));
+                return this.__bitfield269 & name_6_MAXVALUE;
             }
         }
         /// <summary>
@@ -327,7 +327,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield270 = value;
             }
             get {
-                return ((uint)((this.__bitfield270 & name_7_MAXVALUE)));
+                return this.__bitfield270 & name_7_MAXVALUE;
             }
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield271 = value;
             }
             get {
-                return ((uint)((this.__bitfield271 & name_8_MAXVALUE)));
+                return this.__bitfield271 & name_8_MAXVALUE;
             }
         }
         /// <summary>
@@ -357,7 +357,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield272 = value;
             }
             get {
-                return ((uint)((this.__bitfield272 & name_9_MAXVALUE)));
+                return this.__bitfield272 & name_9_MAXVALUE;
             }
         }
         /// <summary>
@@ -372,7 +372,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield273 = value;
             }
             get {
-                return ((uint)((this.__bitfield273 & name_10_MAXVALUE)));
+                return this.__bitfield273 & name_10_MAXVALUE;
             }
         }
         /// <summary>
@@ -387,7 +387,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield274 = value;
             }
             get {
-                return ((uint)((this.__bitfield274 & name_11_MAXVALUE)));
+                return this.__bitfield274 & name_11_MAXVALUE;
             }
         }
         /// <summary>
@@ -402,7 +402,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield275 = value;
             }
             get {
-                return ((uint)((this.__bitfield275 & name_12_MAXVALUE)));
+                return this.__bitfield275 & name_12_MAXVALUE;
             }
         }
         /// <summary>
@@ -417,7 +417,7 @@ namespace PRITETO.WP8_2018.Datastruct
                 this.__bitfield276 = value;
             }
             get {
-                return ((uint)((this.__bitfield276 & name_13_MAXVALUE)));
+                return this.__bitfield276 & name_13_MAXVALUE;
             }
         }
         /// <summary>
