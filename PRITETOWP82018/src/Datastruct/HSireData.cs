@@ -370,13 +370,13 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Shifting by 0 and masking with 0x3FF keeps the low ten bits, so any stored word
                 // yields a value from 0 to 1023 whatever the fields above it hold.
-                return (__bitfield0 >> 0) & 0x3FF;
+                return (__bitfield0 >> 0) & win_grade_count_MAXVALUE;
             }
             set
             {
                 // The check runs before any bit is changed, so a rejected value leaves the whole
                 // word as it was; 1024, which needs an eleventh bit, is the first value refused.
-                if (value > 1023)
+                if (value > win_grade_count_MAXVALUE)
                 {
                     // Every setter throws ArgumentException with the allowed range in its message;
                     // none of them clamps an oversized value.
@@ -385,10 +385,10 @@ namespace PRITETO.WP8_2018.Datastruct
 
                 // Clearing the field first is needed because OR can only set bits: writing 4 over
                 // a stored 3 without it would leave 0b011 | 0b100 = 7.
-                __bitfield0 &= ~(0x3FFu << 0);
+                __bitfield0 &= ~(win_grade_count_MAXVALUE << 0);
                 // The & 0x3FF repeats the range check as a mask, keeping the write inside bits 0-9
                 // in any case.
-                __bitfield0 |= ((uint)value & 0x3FF) << 0;
+                __bitfield0 |= (value & win_grade_count_MAXVALUE) << 0;
             }
         }
 
@@ -398,21 +398,21 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Example: if word 0 is 0x1400, shifting right by 10 gives 5 and the mask drops
                 // tanetsuke and padding_1 above it, so the result is 5.
-                return (__bitfield0 >> 10) & 0x3FF;
+                return (__bitfield0 >> 10) & win_g1_count_MAXVALUE;
             }
             set
             {
-                if (value > 1023)
+                if (value > win_g1_count_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1023)");
                 }
 
                 // ~(0x3FFu << 10) is ~0xFFC00, which zeroes bits 10-19 and keeps win_grade_count
                 // below and the upper fields above.
-                __bitfield0 &= ~(0x3FFu << 10);
+                __bitfield0 &= ~(win_g1_count_MAXVALUE << 10);
                 // Setting 5 ORs in (5 & 0x3FF) << 10 = 0x1400, the same word the getter example
                 // reads back as 5.
-                __bitfield0 |= ((uint)value & 0x3FF) << 10;
+                __bitfield0 |= (value & win_g1_count_MAXVALUE) << 10;
             }
         }
 
@@ -421,18 +421,18 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Seven bits from bit 20, masked with 0x7F, giving 0 to 127.
-                return (__bitfield0 >> 20) & 0x7F;
+                return (__bitfield0 >> 20) & tanetsuke_MAXVALUE;
             }
             set
             {
-                if (value > 127)
+                if (value > tanetsuke_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-127)");
                 }
 
                 // The cleared range 0x7Fu << 20 = 0x07F00000 ends at bit 26, just below padding_1.
-                __bitfield0 &= ~(0x7Fu << 20);
-                __bitfield0 |= ((uint)value & 0x7F) << 20;
+                __bitfield0 &= ~(tanetsuke_MAXVALUE << 20);
+                __bitfield0 |= (value & tanetsuke_MAXVALUE) << 20;
             }
         }
 
@@ -442,18 +442,18 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // After shifting by 27 only five bits remain, so the 0x1F mask changes nothing
                 // here but follows the same pattern as the other getters.
-                return (__bitfield0 >> 27) & 0x1F;
+                return (__bitfield0 >> 27) & padding_1_MAXVALUE;
             }
             set
             {
-                if (value > 31)
+                if (value > padding_1_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-31)");
                 }
 
                 // 0x1Fu << 27 is 0xF8000000, the top five bits of word 0.
-                __bitfield0 &= ~(0x1Fu << 27);
-                __bitfield0 |= ((uint)value & 0x1F) << 27;
+                __bitfield0 &= ~(padding_1_MAXVALUE << 27);
+                __bitfield0 |= (value & padding_1_MAXVALUE) << 27;
             }
         }
 
@@ -462,17 +462,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The widest field in word 1: 23 bits, mask 0x7FFFFF, up to 8388607.
-                return (__bitfield1 >> 0) & 0x7FFFFF;
+                return (__bitfield1 >> 0) & padding_2_MAXVALUE;
             }
             set
             {
-                if (value > 8388607)
+                if (value > padding_2_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-8388607)");
                 }
 
-                __bitfield1 &= ~(0x7FFFFFu << 0);
-                __bitfield1 |= ((uint)value & 0x7FFFFF) << 0;
+                __bitfield1 &= ~(padding_2_MAXVALUE << 0);
+                __bitfield1 |= (value & padding_2_MAXVALUE) << 0;
             }
         }
 
@@ -481,18 +481,18 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Eight bits starting at bit 23 end at bit 30, leaving bit 31 for padding_3.
-                return (__bitfield1 >> 23) & 0xFF;
+                return (__bitfield1 >> 23) & record_len_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > record_len_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
                 // 0xFFu << 23 is 0x7F800000.
-                __bitfield1 &= ~(0xFFu << 23);
-                __bitfield1 |= ((uint)value & 0xFF) << 23;
+                __bitfield1 &= ~(record_len_MAXVALUE << 23);
+                __bitfield1 |= (value & record_len_MAXVALUE) << 23;
             }
         }
 
@@ -502,19 +502,19 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // A one-bit field in the top bit; shifting right by 31 already leaves only that
                 // bit.
-                return (__bitfield1 >> 31) & 0x1;
+                return (__bitfield1 >> 31) & padding_3_MAXVALUE;
             }
             set
             {
-                if (value > 1)
+                if (value > padding_3_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1)");
                 }
 
                 // 0x1u << 31 is 0x80000000, so clearing it leaves the lower 31 bits of word 1 as
                 // they were.
-                __bitfield1 &= ~(0x1u << 31);
-                __bitfield1 |= ((uint)value & 0x1) << 31;
+                __bitfield1 &= ~(padding_3_MAXVALUE << 31);
+                __bitfield1 |= (value & padding_3_MAXVALUE) << 31;
             }
         }
 
@@ -523,17 +523,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Fifteen bits, mask 0x7FFF, so 0 to 32767.
-                return (__bitfield2 >> 0) & 0x7FFF;
+                return (__bitfield2 >> 0) & abl_num_MAXVALUE;
             }
             set
             {
-                if (value > 32767)
+                if (value > abl_num_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-32767)");
                 }
 
-                __bitfield2 &= ~(0x7FFFu << 0);
-                __bitfield2 |= ((uint)value & 0x7FFF) << 0;
+                __bitfield2 &= ~(abl_num_MAXVALUE << 0);
+                __bitfield2 |= (value & abl_num_MAXVALUE) << 0;
             }
         }
 
@@ -542,17 +542,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Same width as abl_num, placed directly above it at bit 15.
-                return (__bitfield2 >> 15) & 0x7FFF;
+                return (__bitfield2 >> 15) & padding_40_MAXVALUE;
             }
             set
             {
-                if (value > 32767)
+                if (value > padding_40_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-32767)");
                 }
 
-                __bitfield2 &= ~(0x7FFFu << 15);
-                __bitfield2 |= ((uint)value & 0x7FFF) << 15;
+                __bitfield2 &= ~(padding_40_MAXVALUE << 15);
+                __bitfield2 |= (value & padding_40_MAXVALUE) << 15;
             }
         }
 
@@ -561,18 +561,18 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Two bits at the top of word 2, values 0 to 3.
-                return (__bitfield2 >> 30) & 0x3;
+                return (__bitfield2 >> 30) & intai_MAXVALUE;
             }
             set
             {
-                if (value > 3)
+                if (value > intai_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-3)");
                 }
 
                 // 0x3u << 30 is 0xC0000000.
-                __bitfield2 &= ~(0x3u << 30);
-                __bitfield2 |= ((uint)value & 0x3) << 30;
+                __bitfield2 &= ~(intai_MAXVALUE << 30);
+                __bitfield2 |= (value & intai_MAXVALUE) << 30;
             }
         }
 
@@ -582,17 +582,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Twenty bits, mask 0xFFFFF, giving 0 to 1048575; syoukin_us and syoukin_eu in
                 // words 5 and 6 use the same width and position.
-                return (__bitfield3 >> 0) & 0xFFFFF;
+                return (__bitfield3 >> 0) & syoukin_MAXVALUE;
             }
             set
             {
-                if (value > 1048575)
+                if (value > syoukin_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1048575)");
                 }
 
-                __bitfield3 &= ~(0xFFFFFu << 0);
-                __bitfield3 |= ((uint)value & 0xFFFFF) << 0;
+                __bitfield3 &= ~(syoukin_MAXVALUE << 0);
+                __bitfield3 |= (value & syoukin_MAXVALUE) << 0;
             }
         }
 
@@ -601,17 +601,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Six bits at 20-25; setting 63 stores (63 & 0x3F) << 20 = 0x03F00000.
-                return (__bitfield3 >> 20) & 0x3F;
+                return (__bitfield3 >> 20) & age_MAXVALUE;
             }
             set
             {
-                if (value > 63)
+                if (value > age_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-63)");
                 }
 
-                __bitfield3 &= ~(0x3Fu << 20);
-                __bitfield3 |= ((uint)value & 0x3F) << 20;
+                __bitfield3 &= ~(age_MAXVALUE << 20);
+                __bitfield3 |= (value & age_MAXVALUE) << 20;
             }
         }
 
@@ -620,17 +620,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The remaining six bits of word 3, 26 through 31.
-                return (__bitfield3 >> 26) & 0x3F;
+                return (__bitfield3 >> 26) & padding_4_MAXVALUE;
             }
             set
             {
-                if (value > 63)
+                if (value > padding_4_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-63)");
                 }
 
-                __bitfield3 &= ~(0x3Fu << 26);
-                __bitfield3 |= ((uint)value & 0x3F) << 26;
+                __bitfield3 &= ~(padding_4_MAXVALUE << 26);
+                __bitfield3 |= (value & padding_4_MAXVALUE) << 26;
             }
         }
 
@@ -639,17 +639,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The twenty low bits of word 4, the same layout as syoukin in word 3.
-                return (__bitfield4 >> 0) & 0xFFFFF;
+                return (__bitfield4 >> 0) & padding_5_MAXVALUE;
             }
             set
             {
-                if (value > 1048575)
+                if (value > padding_5_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1048575)");
                 }
 
-                __bitfield4 &= ~(0xFFFFFu << 0);
-                __bitfield4 |= ((uint)value & 0xFFFFF) << 0;
+                __bitfield4 &= ~(padding_5_MAXVALUE << 0);
+                __bitfield4 |= (value & padding_5_MAXVALUE) << 0;
             }
         }
 
@@ -658,17 +658,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Eight bits at 20-27, 0 to 255.
-                return (__bitfield4 >> 20) & 0xFF;
+                return (__bitfield4 >> 20) & record_win_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > record_win_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield4 &= ~(0xFFu << 20);
-                __bitfield4 |= ((uint)value & 0xFF) << 20;
+                __bitfield4 &= ~(record_win_MAXVALUE << 20);
+                __bitfield4 |= (value & record_win_MAXVALUE) << 20;
             }
         }
 
@@ -677,17 +677,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top four bits of word 4.
-                return (__bitfield4 >> 28) & 0xF;
+                return (__bitfield4 >> 28) & padding_6_MAXVALUE;
             }
             set
             {
-                if (value > 15)
+                if (value > padding_6_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-15)");
                 }
 
-                __bitfield4 &= ~(0xFu << 28);
-                __bitfield4 |= ((uint)value & 0xF) << 28;
+                __bitfield4 &= ~(padding_6_MAXVALUE << 28);
+                __bitfield4 |= (value & padding_6_MAXVALUE) << 28;
             }
         }
 
@@ -695,17 +695,17 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield5 >> 0) & 0xFFFFF;
+                return (__bitfield5 >> 0) & syoukin_us_MAXVALUE;
             }
             set
             {
-                if (value > 1048575)
+                if (value > syoukin_us_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1048575)");
                 }
 
-                __bitfield5 &= ~(0xFFFFFu << 0);
-                __bitfield5 |= ((uint)value & 0xFFFFF) << 0;
+                __bitfield5 &= ~(syoukin_us_MAXVALUE << 0);
+                __bitfield5 |= (value & syoukin_us_MAXVALUE) << 0;
             }
         }
 
@@ -714,17 +714,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Eight bits at 20-27, just below the two one-bit fields.
-                return (__bitfield5 >> 20) & 0xFF;
+                return (__bitfield5 >> 20) & padding_7_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > padding_7_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield5 &= ~(0xFFu << 20);
-                __bitfield5 |= ((uint)value & 0xFF) << 20;
+                __bitfield5 &= ~(padding_7_MAXVALUE << 20);
+                __bitfield5 |= (value & padding_7_MAXVALUE) << 20;
             }
         }
 
@@ -734,19 +734,19 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // One-bit field at bit 28; the setter accepts only 0 or 1, and since the property
                 // is uint a bool has to be converted before it is written.
-                return (__bitfield5 >> 28) & 0x1;
+                return (__bitfield5 >> 28) & bookfull_MAXVALUE;
             }
             set
             {
-                if (value > 1)
+                if (value > bookfull_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1)");
                 }
 
                 // Clearing only 0x10000000 leaves syndicate in bit 29 intact, so the two one-bit
                 // fields can be set independently.
-                __bitfield5 &= ~(0x1u << 28);
-                __bitfield5 |= ((uint)value & 0x1) << 28;
+                __bitfield5 &= ~(bookfull_MAXVALUE << 28);
+                __bitfield5 |= (value & bookfull_MAXVALUE) << 28;
             }
         }
 
@@ -755,17 +755,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Bit 29, directly above bookfull.
-                return (__bitfield5 >> 29) & 0x1;
+                return (__bitfield5 >> 29) & syndicate_MAXVALUE;
             }
             set
             {
-                if (value > 1)
+                if (value > syndicate_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1)");
                 }
 
-                __bitfield5 &= ~(0x1u << 29);
-                __bitfield5 |= ((uint)value & 0x1) << 29;
+                __bitfield5 &= ~(syndicate_MAXVALUE << 29);
+                __bitfield5 |= (value & syndicate_MAXVALUE) << 29;
             }
         }
 
@@ -774,17 +774,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top two bits of word 5.
-                return (__bitfield5 >> 30) & 0x3;
+                return (__bitfield5 >> 30) & padding_8_MAXVALUE;
             }
             set
             {
-                if (value > 3)
+                if (value > padding_8_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-3)");
                 }
 
-                __bitfield5 &= ~(0x3u << 30);
-                __bitfield5 |= ((uint)value & 0x3) << 30;
+                __bitfield5 &= ~(padding_8_MAXVALUE << 30);
+                __bitfield5 |= (value & padding_8_MAXVALUE) << 30;
             }
         }
 
@@ -793,17 +793,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The twenty low bits of word 6.
-                return (__bitfield6 >> 0) & 0xFFFFF;
+                return (__bitfield6 >> 0) & syoukin_eu_MAXVALUE;
             }
             set
             {
-                if (value > 1048575)
+                if (value > syoukin_eu_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-1048575)");
                 }
 
-                __bitfield6 &= ~(0xFFFFFu << 0);
-                __bitfield6 |= ((uint)value & 0xFFFFF) << 0;
+                __bitfield6 &= ~(syoukin_eu_MAXVALUE << 0);
+                __bitfield6 |= (value & syoukin_eu_MAXVALUE) << 0;
             }
         }
 
@@ -812,17 +812,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Eight bits at 20-27.
-                return (__bitfield6 >> 20) & 0xFF;
+                return (__bitfield6 >> 20) & tanetsuke_count_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > tanetsuke_count_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield6 &= ~(0xFFu << 20);
-                __bitfield6 |= ((uint)value & 0xFF) << 20;
+                __bitfield6 &= ~(tanetsuke_count_MAXVALUE << 20);
+                __bitfield6 |= (value & tanetsuke_count_MAXVALUE) << 20;
             }
         }
 
@@ -831,17 +831,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top four bits of word 6.
-                return (__bitfield6 >> 28) & 0xF;
+                return (__bitfield6 >> 28) & padding_10_MAXVALUE;
             }
             set
             {
-                if (value > 15)
+                if (value > padding_10_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-15)");
                 }
 
-                __bitfield6 &= ~(0xFu << 28);
-                __bitfield6 |= ((uint)value & 0xF) << 28;
+                __bitfield6 &= ~(padding_10_MAXVALUE << 28);
+                __bitfield6 |= (value & padding_10_MAXVALUE) << 28;
             }
         }
 
@@ -851,19 +851,19 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // The mask 0xFFFFFFFF covers the whole word, so the getter returns word 7
                 // unchanged.
-                return (__bitfield7 >> 0) & 0xFFFFFFFF;
+                return (__bitfield7 >> 0) & padding_80_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > padding_80_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
                 // ~(0xFFFFFFFF << 0) is 0, so this clears the whole word and the next line stores
                 // value as it is.
-                __bitfield7 &= ~(0xFFFFFFFF << 0);
-                __bitfield7 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield7 &= ~(padding_80_MAXVALUE << 0);
+                __bitfield7 |= (value & padding_80_MAXVALUE) << 0;
             }
         }
 
@@ -873,17 +873,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Twelve bits, mask 0xFFF, 0 to 4095; kachikura_LB, kachikura_RT, kachikura_RB and
                 // daihyousan_w1 to daihyousan_w4 use the same 12-bit width.
-                return (__bitfield8 >> 0) & 0xFFF;
+                return (__bitfield8 >> 0) & kachikura_LT_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > kachikura_LT_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield8 &= ~(0xFFFu << 0);
-                __bitfield8 |= ((uint)value & 0xFFF) << 0;
+                __bitfield8 &= ~(kachikura_LT_MAXVALUE << 0);
+                __bitfield8 |= (value & kachikura_LT_MAXVALUE) << 0;
             }
         }
 
@@ -893,18 +893,18 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Example: word 8 = 0x00ABC123 gives (0x00ABC123 >> 12) & 0xFFF = 0xABC here,
                 // while kachikura_LT reads 0x123.
-                return (__bitfield8 >> 12) & 0xFFF;
+                return (__bitfield8 >> 12) & kachikura_LB_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > kachikura_LB_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
                 // 0xFFFu << 12 is 0x00FFF000, bits 12-23.
-                __bitfield8 &= ~(0xFFFu << 12);
-                __bitfield8 |= ((uint)value & 0xFFF) << 12;
+                __bitfield8 &= ~(kachikura_LB_MAXVALUE << 12);
+                __bitfield8 |= (value & kachikura_LB_MAXVALUE) << 12;
             }
         }
 
@@ -913,17 +913,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top byte of word 8.
-                return (__bitfield8 >> 24) & 0xFF;
+                return (__bitfield8 >> 24) & padding_12_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > padding_12_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield8 &= ~(0xFFu << 24);
-                __bitfield8 |= ((uint)value & 0xFF) << 24;
+                __bitfield8 &= ~(padding_12_MAXVALUE << 24);
+                __bitfield8 |= (value & padding_12_MAXVALUE) << 24;
             }
         }
 
@@ -932,17 +932,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Same layout in word 9 as kachikura_LT has in word 8.
-                return (__bitfield9 >> 0) & 0xFFF;
+                return (__bitfield9 >> 0) & kachikura_RT_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > kachikura_RT_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield9 &= ~(0xFFFu << 0);
-                __bitfield9 |= ((uint)value & 0xFFF) << 0;
+                __bitfield9 &= ~(kachikura_RT_MAXVALUE << 0);
+                __bitfield9 |= (value & kachikura_RT_MAXVALUE) << 0;
             }
         }
 
@@ -950,17 +950,17 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield9 >> 12) & 0xFFF;
+                return (__bitfield9 >> 12) & kachikura_RB_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > kachikura_RB_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield9 &= ~(0xFFFu << 12);
-                __bitfield9 |= ((uint)value & 0xFFF) << 12;
+                __bitfield9 &= ~(kachikura_RB_MAXVALUE << 12);
+                __bitfield9 |= (value & kachikura_RB_MAXVALUE) << 12;
             }
         }
 
@@ -969,17 +969,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top byte of word 9, 0 to 255.
-                return (__bitfield9 >> 24) & 0xFF;
+                return (__bitfield9 >> 24) & youku1_count_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > youku1_count_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield9 &= ~(0xFFu << 24);
-                __bitfield9 |= ((uint)value & 0xFF) << 24;
+                __bitfield9 &= ~(youku1_count_MAXVALUE << 24);
+                __bitfield9 |= (value & youku1_count_MAXVALUE) << 24;
             }
         }
 
@@ -988,17 +988,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Same 12/12/8 split as words 8 and 9, here in word 10.
-                return (__bitfield10 >> 0) & 0xFFF;
+                return (__bitfield10 >> 0) & daihyousan_w1_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > daihyousan_w1_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield10 &= ~(0xFFFu << 0);
-                __bitfield10 |= ((uint)value & 0xFFF) << 0;
+                __bitfield10 &= ~(daihyousan_w1_MAXVALUE << 0);
+                __bitfield10 |= (value & daihyousan_w1_MAXVALUE) << 0;
             }
         }
 
@@ -1006,17 +1006,17 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield10 >> 12) & 0xFFF;
+                return (__bitfield10 >> 12) & daihyousan_w2_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > daihyousan_w2_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield10 &= ~(0xFFFu << 12);
-                __bitfield10 |= ((uint)value & 0xFFF) << 12;
+                __bitfield10 &= ~(daihyousan_w2_MAXVALUE << 12);
+                __bitfield10 |= (value & daihyousan_w2_MAXVALUE) << 12;
             }
         }
 
@@ -1025,17 +1025,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The top byte of word 10.
-                return (__bitfield10 >> 24) & 0xFF;
+                return (__bitfield10 >> 24) & geneki_count_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > geneki_count_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield10 &= ~(0xFFu << 24);
-                __bitfield10 |= ((uint)value & 0xFF) << 24;
+                __bitfield10 &= ~(geneki_count_MAXVALUE << 24);
+                __bitfield10 |= (value & geneki_count_MAXVALUE) << 24;
             }
         }
 
@@ -1044,17 +1044,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // Word 11 repeats the 12/12/8 split.
-                return (__bitfield11 >> 0) & 0xFFF;
+                return (__bitfield11 >> 0) & daihyousan_w3_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > daihyousan_w3_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield11 &= ~(0xFFFu << 0);
-                __bitfield11 |= ((uint)value & 0xFFF) << 0;
+                __bitfield11 &= ~(daihyousan_w3_MAXVALUE << 0);
+                __bitfield11 |= (value & daihyousan_w3_MAXVALUE) << 0;
             }
         }
 
@@ -1062,17 +1062,17 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield11 >> 12) & 0xFFF;
+                return (__bitfield11 >> 12) & daihyousan_w4_MAXVALUE;
             }
             set
             {
-                if (value > 4095)
+                if (value > daihyousan_w4_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4095)");
                 }
 
-                __bitfield11 &= ~(0xFFFu << 12);
-                __bitfield11 |= ((uint)value & 0xFFF) << 12;
+                __bitfield11 &= ~(daihyousan_w4_MAXVALUE << 12);
+                __bitfield11 |= (value & daihyousan_w4_MAXVALUE) << 12;
             }
         }
 
@@ -1082,17 +1082,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // The top byte of word 11, while rank_1_ago to rank_4_ago are packed together in
                 // word 17.
-                return (__bitfield11 >> 24) & 0xFF;
+                return (__bitfield11 >> 24) & rank_5_ago_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > rank_5_ago_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield11 &= ~(0xFFu << 24);
-                __bitfield11 |= ((uint)value & 0xFF) << 24;
+                __bitfield11 &= ~(rank_5_ago_MAXVALUE << 24);
+                __bitfield11 |= (value & rank_5_ago_MAXVALUE) << 24;
             }
         }
 
@@ -1102,17 +1102,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // A whole-word field like padding_80: the getter returns word 12 unchanged and the
                 // setter replaces it.
-                return (__bitfield12 >> 0) & 0xFFFFFFFF;
+                return (__bitfield12 >> 0) & daihyousan_1_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > daihyousan_1_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
-                __bitfield12 &= ~(0xFFFFFFFF << 0);
-                __bitfield12 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield12 &= ~(daihyousan_1_MAXVALUE << 0);
+                __bitfield12 |= (value & daihyousan_1_MAXVALUE) << 0;
             }
         }
 
@@ -1121,17 +1121,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The whole of word 13.
-                return (__bitfield13 >> 0) & 0xFFFFFFFF;
+                return (__bitfield13 >> 0) & daihyousan_2_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > daihyousan_2_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
-                __bitfield13 &= ~(0xFFFFFFFF << 0);
-                __bitfield13 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield13 &= ~(daihyousan_2_MAXVALUE << 0);
+                __bitfield13 |= (value & daihyousan_2_MAXVALUE) << 0;
             }
         }
 
@@ -1140,17 +1140,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The whole of word 14.
-                return (__bitfield14 >> 0) & 0xFFFFFFFF;
+                return (__bitfield14 >> 0) & daihyousan_3_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > daihyousan_3_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
-                __bitfield14 &= ~(0xFFFFFFFF << 0);
-                __bitfield14 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield14 &= ~(daihyousan_3_MAXVALUE << 0);
+                __bitfield14 |= (value & daihyousan_3_MAXVALUE) << 0;
             }
         }
 
@@ -1159,17 +1159,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The whole of word 15.
-                return (__bitfield15 >> 0) & 0xFFFFFFFF;
+                return (__bitfield15 >> 0) & daihyousan_4_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > daihyousan_4_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
-                __bitfield15 &= ~(0xFFFFFFFF << 0);
-                __bitfield15 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield15 &= ~(daihyousan_4_MAXVALUE << 0);
+                __bitfield15 |= (value & daihyousan_4_MAXVALUE) << 0;
             }
         }
 
@@ -1178,17 +1178,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The whole of word 16.
-                return (__bitfield16 >> 0) & 0xFFFFFFFF;
+                return (__bitfield16 >> 0) & padding_13_MAXVALUE;
             }
             set
             {
-                if (value > 4294967295)
+                if (value > padding_13_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-4294967295)");
                 }
 
-                __bitfield16 &= ~(0xFFFFFFFF << 0);
-                __bitfield16 |= ((uint)value & 0xFFFFFFFF) << 0;
+                __bitfield16 &= ~(padding_13_MAXVALUE << 0);
+                __bitfield16 |= (value & padding_13_MAXVALUE) << 0;
             }
         }
 
@@ -1198,17 +1198,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // The lowest byte of word 17; the four rank fields step by 8 bits, so the shift
                 // for rank_N_ago is 8 × (N − 1).
-                return (__bitfield17 >> 0) & 0xFF;
+                return (__bitfield17 >> 0) & rank_1_ago_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > rank_1_ago_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield17 &= ~(0xFFu << 0);
-                __bitfield17 |= ((uint)value & 0xFF) << 0;
+                __bitfield17 &= ~(rank_1_ago_MAXVALUE << 0);
+                __bitfield17 |= (value & rank_1_ago_MAXVALUE) << 0;
             }
         }
 
@@ -1218,17 +1218,17 @@ namespace PRITETO.WP8_2018.Datastruct
             {
                 // Example: word 17 = 0x04030201 reads rank_1_ago 1, rank_2_ago 2, rank_3_ago 3 and
                 // rank_4_ago 4.
-                return (__bitfield17 >> 8) & 0xFF;
+                return (__bitfield17 >> 8) & rank_2_ago_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > rank_2_ago_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield17 &= ~(0xFFu << 8);
-                __bitfield17 |= ((uint)value & 0xFF) << 8;
+                __bitfield17 &= ~(rank_2_ago_MAXVALUE << 8);
+                __bitfield17 |= (value & rank_2_ago_MAXVALUE) << 8;
             }
         }
 
@@ -1236,17 +1236,17 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield17 >> 16) & 0xFF;
+                return (__bitfield17 >> 16) & rank_3_ago_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > rank_3_ago_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
-                __bitfield17 &= ~(0xFFu << 16);
-                __bitfield17 |= ((uint)value & 0xFF) << 16;
+                __bitfield17 &= ~(rank_3_ago_MAXVALUE << 16);
+                __bitfield17 |= (value & rank_3_ago_MAXVALUE) << 16;
             }
         }
 
@@ -1254,18 +1254,18 @@ namespace PRITETO.WP8_2018.Datastruct
         {
             get
             {
-                return (__bitfield17 >> 24) & 0xFF;
+                return (__bitfield17 >> 24) & rank_4_ago_MAXVALUE;
             }
             set
             {
-                if (value > 255)
+                if (value > rank_4_ago_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-255)");
                 }
 
                 // 0xFFu << 24 is 0xFF000000, the top byte.
-                __bitfield17 &= ~(0xFFu << 24);
-                __bitfield17 |= ((uint)value & 0xFF) << 24;
+                __bitfield17 &= ~(rank_4_ago_MAXVALUE << 24);
+                __bitfield17 |= (value & rank_4_ago_MAXVALUE) << 24;
             }
         }
 
@@ -1274,17 +1274,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The low 16 bits of word 18, 0 to 65535.
-                return (__bitfield18 >> 0) & 0xFFFF;
+                return (__bitfield18 >> 0) & blood_num_MAXVALUE;
             }
             set
             {
-                if (value > 65535)
+                if (value > blood_num_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-65535)");
                 }
 
-                __bitfield18 &= ~(0xFFFFu << 0);
-                __bitfield18 |= ((uint)value & 0xFFFF) << 0;
+                __bitfield18 &= ~(blood_num_MAXVALUE << 0);
+                __bitfield18 |= (value & blood_num_MAXVALUE) << 0;
             }
         }
 
@@ -1293,17 +1293,17 @@ namespace PRITETO.WP8_2018.Datastruct
             get
             {
                 // The high 16 bits; after the shift by 16 the 0xFFFF mask changes nothing.
-                return (__bitfield18 >> 16) & 0xFFFF;
+                return (__bitfield18 >> 16) & padding_41_MAXVALUE;
             }
             set
             {
-                if (value > 65535)
+                if (value > padding_41_MAXVALUE)
                 {
                     throw new ArgumentException("最大値を超えてます(0-65535)");
                 }
 
-                __bitfield18 &= ~(0xFFFFu << 16);
-                __bitfield18 |= ((uint)value & 0xFFFF) << 16;
+                __bitfield18 &= ~(padding_41_MAXVALUE << 16);
+                __bitfield18 |= (value & padding_41_MAXVALUE) << 16;
             }
         }
 
