@@ -482,28 +482,28 @@ public struct POwnerData : DatastructInterface
     public UInt32 record_win_g1 { 
         // A field at shift 0 needs no shift: masking word 0 with 16383 keeps bits 0..13. With word
         // 0 = 82020 the getter returns 82020 & 16383 = 100.
-        get { return ( __bitfield0 & 16383U ); } 
+        get { return ( __bitfield0 & record_win_g1_MAXVALUE ); } 
         set {
             // The check runs before any write, so an out-of-range value leaves the word unchanged.
             // The ArgumentException message ends with the allowed range, here (0-16383). Values
             // are unsigned, so there is no lower bound to test.
-            if( value > 16383U ){ throw new ArgumentException( "最大値を超えてます(0-" + 16383U.ToString() + ")" ); }
+            if( value > record_win_g1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + record_win_g1_MAXVALUE.ToString() + ")" ); }
             // ~16383U clears bits 0..13 and keeps meisei's bits. Example: word 0 = 82020 (meisei
             // 5, record_win_g1 100), setting 7 gives (82020 & ~16383) | 7 = 81920 | 7 = 81927, and
             // meisei still reads 5.
-            __bitfield0 = ( __bitfield0 & (~16383U) ) | ( value );
+            __bitfield0 = ( __bitfield0 & (~record_win_g1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 meisei { 
         // Shift binds tighter than &, so this reads as (word >> 14) & 262143. For word 0 = 82020,
         // 82020 >> 14 = 5, which the mask keeps as 5.
-        get { return ( __bitfield0 >> 14 & 262143U ); } 
+        get { return ( __bitfield0 >> 14 & meisei_MAXVALUE ); } 
         set {
             // Without this check, 262144 (2^18) shifted left by 14 would be 2^32. That wraps to 0
             // in UInt32 arithmetic, so the field would silently become 0; the guard makes it an
             // exception instead.
-            if( value > 262143U ){ throw new ArgumentException( "最大値を超えてます(0-" + 262143U.ToString() + ")" ); }
+            if( value > meisei_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + meisei_MAXVALUE.ToString() + ")" ); }
             // 4294950912 is 262143 << 14, the mask of bits 14..31, and its complement keeps only
             // record_win_g1. Setting 5 on a word of 100 gives (100 & 16383) | (5 << 14) = 100 |
             // 81920 = 82020.
@@ -514,17 +514,17 @@ public struct POwnerData : DatastructInterface
     public UInt32 padding_1_0 { 
         // padding_1_0 is read and written like any other field. Encode and Decode carry its bits
         // through unchanged, so whatever the raw record holds there is preserved.
-        get { return ( __bitfield1 & 65535U ); } 
+        get { return ( __bitfield1 & padding_1_0_MAXVALUE ); } 
         set {
-            if( value > 65535U ){ throw new ArgumentException( "最大値を超えてます(0-" + 65535U.ToString() + ")" ); }
-            __bitfield1 = ( __bitfield1 & (~65535U) ) | ( value );
+            if( value > padding_1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_1_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield1 = ( __bitfield1 & (~padding_1_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 face_num { 
-        get { return ( __bitfield1 >> 16 & 2047U ); } 
+        get { return ( __bitfield1 >> 16 & face_num_MAXVALUE ); } 
         set {
-            if( value > 2047U ){ throw new ArgumentException( "最大値を超えてます(0-" + 2047U.ToString() + ")" ); }
+            if( value > face_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + face_num_MAXVALUE.ToString() + ")" ); }
             // 134152192 is 2047 << 16, bits 16..26. If the range check were skipped, 2048 << 16 =
             // 134217728 is bit 27, which would land in sleeve_pattern's lowest bit instead of in
             // face_num.
@@ -535,9 +535,9 @@ public struct POwnerData : DatastructInterface
     public UInt32 sleeve_pattern { 
         // After >> 27 only five bits remain, so & 31 leaves the result unchanged; the getter keeps
         // the same shape as the others.
-        get { return ( __bitfield1 >> 27 & 31U ); } 
+        get { return ( __bitfield1 >> 27 & sleeve_pattern_MAXVALUE ); } 
         set {
-            if( value > 31U ){ throw new ArgumentException( "最大値を超えてます(0-" + 31U.ToString() + ")" ); }
+            if( value > sleeve_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_pattern_MAXVALUE.ToString() + ")" ); }
             // 4160749568 is 31 << 27, the top five bits of word 1. Clearing them leaves
             // padding_1_0 and face_num intact.
             __bitfield1 = ( __bitfield1 & (~4160749568U) ) | ( value << 27 );
@@ -547,17 +547,17 @@ public struct POwnerData : DatastructInterface
     public UInt32 record_win { 
         // record_win is the low 17 bits of word 2; masking with 131071 drops
         // record_win_g1_overseas above it.
-        get { return ( __bitfield2 & 131071U ); } 
+        get { return ( __bitfield2 & record_win_MAXVALUE ); } 
         set {
-            if( value > 131071U ){ throw new ArgumentException( "最大値を超えてます(0-" + 131071U.ToString() + ")" ); }
-            __bitfield2 = ( __bitfield2 & (~131071U) ) | ( value );
+            if( value > record_win_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + record_win_MAXVALUE.ToString() + ")" ); }
+            __bitfield2 = ( __bitfield2 & (~record_win_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 record_win_g1_overseas { 
-        get { return ( __bitfield2 >> 17 & 32767U ); } 
+        get { return ( __bitfield2 >> 17 & record_win_g1_overseas_MAXVALUE ); } 
         set {
-            if( value > 32767U ){ throw new ArgumentException( "最大値を超えてます(0-" + 32767U.ToString() + ")" ); }
+            if( value > record_win_g1_overseas_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + record_win_g1_overseas_MAXVALUE.ToString() + ")" ); }
             // 4294836224 is 32767 << 17, bits 17..31. The complement keeps the 17 bits of
             // record_win.
             __bitfield2 = ( __bitfield2 & (~4294836224U) ) | ( value << 17 );
@@ -567,47 +567,47 @@ public struct POwnerData : DatastructInterface
     public UInt32 syoukin { 
         // syoukin is the low 24 bits of word 3; the mask removes the four 2-bit fields in the top
         // byte.
-        get { return ( __bitfield3 & 16777215U ); } 
+        get { return ( __bitfield3 & syoukin_MAXVALUE ); } 
         set {
-            if( value > 16777215U ){ throw new ArgumentException( "最大値を超えてます(0-" + 16777215U.ToString() + ")" ); }
+            if( value > syoukin_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + syoukin_MAXVALUE.ToString() + ")" ); }
             // Example: word 3 = 3321888768 (only the top byte set), setting 1000 gives (3321888768
             // & ~16777215) | 1000 = 3321889768, with the top-byte fields unchanged.
-            __bitfield3 = ( __bitfield3 & (~16777215U) ) | ( value );
+            __bitfield3 = ( __bitfield3 & (~syoukin_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 kanmuri_name1 { 
         // kanmuri_name1 is bits 24..25 of word 3; the result is 0..3.
-        get { return ( __bitfield3 >> 24 & 3U ); } 
+        get { return ( __bitfield3 >> 24 & kanmuri_name1_MAXVALUE ); } 
         set {
-            if( value > 3U ){ throw new ArgumentException( "最大値を超えてます(0-" + 3U.ToString() + ")" ); }
+            if( value > kanmuri_name1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name1_MAXVALUE.ToString() + ")" ); }
             // 50331648 is 3 << 24. Setting 2 on a cleared field ORs in 33554432.
             __bitfield3 = ( __bitfield3 & (~50331648U) ) | ( value << 24 );
         }
     }
 
     public UInt32 kanmuri_name2 { 
-        get { return ( __bitfield3 >> 26 & 3U ); } 
+        get { return ( __bitfield3 >> 26 & kanmuri_name2_MAXVALUE ); } 
         set {
-            if( value > 3U ){ throw new ArgumentException( "最大値を超えてます(0-" + 3U.ToString() + ")" ); }
+            if( value > kanmuri_name2_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name2_MAXVALUE.ToString() + ")" ); }
             // 201326592 is 3 << 26, bits 26..27. Setting 1 ORs in 67108864.
             __bitfield3 = ( __bitfield3 & (~201326592U) ) | ( value << 26 );
         }
     }
 
     public UInt32 kanmuri_split { 
-        get { return ( __bitfield3 >> 28 & 3U ); } 
+        get { return ( __bitfield3 >> 28 & kanmuri_split_MAXVALUE ); } 
         set {
-            if( value > 3U ){ throw new ArgumentException( "最大値を超えてます(0-" + 3U.ToString() + ")" ); }
+            if( value > kanmuri_split_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_split_MAXVALUE.ToString() + ")" ); }
             // 805306368 is 3 << 28, bits 28..29.
             __bitfield3 = ( __bitfield3 & (~805306368U) ) | ( value << 28 );
         }
     }
 
     public UInt32 owner_scale { 
-        get { return ( __bitfield3 >> 30 & 3U ); } 
+        get { return ( __bitfield3 >> 30 & owner_scale_MAXVALUE ); } 
         set {
-            if( value > 3U ){ throw new ArgumentException( "最大値を超えてます(0-" + 3U.ToString() + ")" ); }
+            if( value > owner_scale_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + owner_scale_MAXVALUE.ToString() + ")" ); }
             // 3221225472 is 3 << 30, the top two bits of word 3. Setting 3 ORs in 3221225472,
             // which still fits in UInt32.
             __bitfield3 = ( __bitfield3 & (~3221225472U) ) | ( value << 30 );
@@ -617,18 +617,18 @@ public struct POwnerData : DatastructInterface
     public UInt32 padding_4_0 { 
         // padding_4_0 is the low 24 bits of word 4 and is preserved through Encode and Decode like
         // any named field.
-        get { return ( __bitfield4 & 16777215U ); } 
+        get { return ( __bitfield4 & padding_4_0_MAXVALUE ); } 
         set {
-            if( value > 16777215U ){ throw new ArgumentException( "最大値を超えてます(0-" + 16777215U.ToString() + ")" ); }
-            __bitfield4 = ( __bitfield4 & (~16777215U) ) | ( value );
+            if( value > padding_4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_4_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield4 = ( __bitfield4 & (~padding_4_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 friendship { 
         // friendship is bits 24..30 of word 4, so it excludes gender in bit 31.
-        get { return ( __bitfield4 >> 24 & 127U ); } 
+        get { return ( __bitfield4 >> 24 & friendship_MAXVALUE ); } 
         set {
-            if( value > 127U ){ throw new ArgumentException( "最大値を超えてます(0-" + 127U.ToString() + ")" ); }
+            if( value > friendship_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + friendship_MAXVALUE.ToString() + ")" ); }
             // 2130706432 is 127 << 24, bits 24..30. Bit 31 stays untouched, so setting friendship
             // never changes gender.
             __bitfield4 = ( __bitfield4 & (~2130706432U) ) | ( value << 24 );
@@ -637,9 +637,9 @@ public struct POwnerData : DatastructInterface
 
     public UInt32 gender { 
         // gender is a single bit; the getter returns only 0 or 1.
-        get { return ( __bitfield4 >> 31 & 1U ); } 
+        get { return ( __bitfield4 >> 31 & gender_MAXVALUE ); } 
         set {
-            if( value > 1U ){ throw new ArgumentException( "最大値を超えてます(0-" + 1U.ToString() + ")" ); }
+            if( value > gender_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + gender_MAXVALUE.ToString() + ")" ); }
             // 2147483648 is 1 << 31. Setting 1 on an all-zero word yields 2147483648, and setting
             // 0 clears only that bit.
             __bitfield4 = ( __bitfield4 & (~2147483648U) ) | ( value << 31 );
@@ -648,26 +648,26 @@ public struct POwnerData : DatastructInterface
 
     public UInt32 trainer1_num { 
         // trainer1_num is the low 10 bits of word 5, range 0..1023.
-        get { return ( __bitfield5 & 1023U ); } 
+        get { return ( __bitfield5 & trainer1_num_MAXVALUE ); } 
         set {
-            if( value > 1023U ){ throw new ArgumentException( "最大値を超えてます(0-" + 1023U.ToString() + ")" ); }
-            __bitfield5 = ( __bitfield5 & (~1023U) ) | ( value );
+            if( value > trainer1_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + trainer1_num_MAXVALUE.ToString() + ")" ); }
+            __bitfield5 = ( __bitfield5 & (~trainer1_num_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 trainer2_num { 
-        get { return ( __bitfield5 >> 10 & 1023U ); } 
+        get { return ( __bitfield5 >> 10 & trainer2_num_MAXVALUE ); } 
         set {
-            if( value > 1023U ){ throw new ArgumentException( "最大値を超えてます(0-" + 1023U.ToString() + ")" ); }
+            if( value > trainer2_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + trainer2_num_MAXVALUE.ToString() + ")" ); }
             // 1047552 is 1023 << 10, bits 10..19, between the two fields on either side.
             __bitfield5 = ( __bitfield5 & (~1047552U) ) | ( value << 10 );
         }
     }
 
     public UInt32 current_win { 
-        get { return ( __bitfield5 >> 20 & 511U ); } 
+        get { return ( __bitfield5 >> 20 & current_win_MAXVALUE ); } 
         set {
-            if( value > 511U ){ throw new ArgumentException( "最大値を超えてます(0-" + 511U.ToString() + ")" ); }
+            if( value > current_win_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + current_win_MAXVALUE.ToString() + ")" ); }
             // 535822336 is 511 << 20, bits 20..28. A current_win of 512 would reach bit 29, the
             // start of padding_5_0, so the check refuses it.
             __bitfield5 = ( __bitfield5 & (~535822336U) ) | ( value << 20 );
@@ -675,9 +675,9 @@ public struct POwnerData : DatastructInterface
     }
 
     public UInt32 padding_5_0 { 
-        get { return ( __bitfield5 >> 29 & 7U ); } 
+        get { return ( __bitfield5 >> 29 & padding_5_0_MAXVALUE ); } 
         set {
-            if( value > 7U ){ throw new ArgumentException( "最大値を超えてます(0-" + 7U.ToString() + ")" ); }
+            if( value > padding_5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_5_0_MAXVALUE.ToString() + ")" ); }
             // 3758096384 is 7 << 29, the top three bits of word 5.
             __bitfield5 = ( __bitfield5 & (~3758096384U) ) | ( value << 29 );
         }
@@ -685,45 +685,45 @@ public struct POwnerData : DatastructInterface
 
     public UInt32 bokuzyou_num { 
         // bokuzyou_num is the low byte of word 6, range 0..255.
-        get { return ( __bitfield6 & 255U ); } 
+        get { return ( __bitfield6 & bokuzyou_num_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield6 = ( __bitfield6 & (~255U) ) | ( value );
+            if( value > bokuzyou_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + bokuzyou_num_MAXVALUE.ToString() + ")" ); }
+            __bitfield6 = ( __bitfield6 & (~bokuzyou_num_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 bokuzyou_flag { 
         // bokuzyou_flag is bit 8 alone and reads 0 or 1.
-        get { return ( __bitfield6 >> 8 & 1U ); } 
+        get { return ( __bitfield6 >> 8 & bokuzyou_flag_MAXVALUE ); } 
         set {
-            if( value > 1U ){ throw new ArgumentException( "最大値を超えてます(0-" + 1U.ToString() + ")" ); }
+            if( value > bokuzyou_flag_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + bokuzyou_flag_MAXVALUE.ToString() + ")" ); }
             // 256 is 1 << 8. Setting 1 on a word holding bokuzyou_num 255 gives 255 | 256 = 511.
             __bitfield6 = ( __bitfield6 & (~256U) ) | ( value << 8 );
         }
     }
 
     public UInt32 padding_6_0 { 
-        get { return ( __bitfield6 >> 9 & 32767U ); } 
+        get { return ( __bitfield6 >> 9 & padding_6_0_MAXVALUE ); } 
         set {
-            if( value > 32767U ){ throw new ArgumentException( "最大値を超えてます(0-" + 32767U.ToString() + ")" ); }
+            if( value > padding_6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_6_0_MAXVALUE.ToString() + ")" ); }
             // 16776704 is 32767 << 9, bits 9..23, sitting between bokuzyou_flag and chest_pattern.
             __bitfield6 = ( __bitfield6 & (~16776704U) ) | ( value << 9 );
         }
     }
 
     public UInt32 chest_pattern { 
-        get { return ( __bitfield6 >> 24 & 31U ); } 
+        get { return ( __bitfield6 >> 24 & chest_pattern_MAXVALUE ); } 
         set {
-            if( value > 31U ){ throw new ArgumentException( "最大値を超えてます(0-" + 31U.ToString() + ")" ); }
+            if( value > chest_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + chest_pattern_MAXVALUE.ToString() + ")" ); }
             // 520093696 is 31 << 24, bits 24..28.
             __bitfield6 = ( __bitfield6 & (~520093696U) ) | ( value << 24 );
         }
     }
 
     public UInt32 padding_6_1 { 
-        get { return ( __bitfield6 >> 29 & 7U ); } 
+        get { return ( __bitfield6 >> 29 & padding_6_1_MAXVALUE ); } 
         set {
-            if( value > 7U ){ throw new ArgumentException( "最大値を超えてます(0-" + 7U.ToString() + ")" ); }
+            if( value > padding_6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_6_1_MAXVALUE.ToString() + ")" ); }
             // The mask 3758096384 (7 << 29) is the same value used for padding_5_0, but here it
             // applies to word 6.
             __bitfield6 = ( __bitfield6 & (~3758096384U) ) | ( value << 29 );
@@ -731,18 +731,18 @@ public struct POwnerData : DatastructInterface
     }
 
     public UInt32 body_pattern { 
-        get { return ( __bitfield7 & 15U ); } 
+        get { return ( __bitfield7 & body_pattern_MAXVALUE ); } 
         set {
-            if( value > 15U ){ throw new ArgumentException( "最大値を超えてます(0-" + 15U.ToString() + ")" ); }
+            if( value > body_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + body_pattern_MAXVALUE.ToString() + ")" ); }
             // body_pattern is the low nibble of word 7, range 0..15.
-            __bitfield7 = ( __bitfield7 & (~15U) ) | ( value );
+            __bitfield7 = ( __bitfield7 & (~body_pattern_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 sleeve_color { 
-        get { return ( __bitfield7 >> 4 & 15U ); } 
+        get { return ( __bitfield7 >> 4 & sleeve_color_MAXVALUE ); } 
         set {
-            if( value > 15U ){ throw new ArgumentException( "最大値を超えてます(0-" + 15U.ToString() + ")" ); }
+            if( value > sleeve_color_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_color_MAXVALUE.ToString() + ")" ); }
             // 240 is 15 << 4, the second nibble. Setting 10 on a zero word gives 10 << 4 = 160,
             // and sleeve_color then reads (160 >> 4) & 15 = 10.
             __bitfield7 = ( __bitfield7 & (~240U) ) | ( value << 4 );
@@ -750,18 +750,18 @@ public struct POwnerData : DatastructInterface
     }
 
     public UInt32 body_backgroundcolor { 
-        get { return ( __bitfield7 >> 8 & 15U ); } 
+        get { return ( __bitfield7 >> 8 & body_backgroundcolor_MAXVALUE ); } 
         set {
-            if( value > 15U ){ throw new ArgumentException( "最大値を超えてます(0-" + 15U.ToString() + ")" ); }
+            if( value > body_backgroundcolor_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + body_backgroundcolor_MAXVALUE.ToString() + ")" ); }
             // 3840 is 15 << 8, the third nibble of word 7.
             __bitfield7 = ( __bitfield7 & (~3840U) ) | ( value << 8 );
         }
     }
 
     public UInt32 sleeve_backgroundcolor { 
-        get { return ( __bitfield7 >> 12 & 15U ); } 
+        get { return ( __bitfield7 >> 12 & sleeve_backgroundcolor_MAXVALUE ); } 
         set {
-            if( value > 15U ){ throw new ArgumentException( "最大値を超えてます(0-" + 15U.ToString() + ")" ); }
+            if( value > sleeve_backgroundcolor_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_backgroundcolor_MAXVALUE.ToString() + ")" ); }
             // 61440 is 15 << 12, the fourth nibble. The four 4-bit colour and pattern fields
             // together fill bits 0..15.
             __bitfield7 = ( __bitfield7 & (~61440U) ) | ( value << 12 );
@@ -769,9 +769,9 @@ public struct POwnerData : DatastructInterface
     }
 
     public UInt32 kanmuri_name1_num { 
-        get { return ( __bitfield7 >> 16 & 65535U ); } 
+        get { return ( __bitfield7 >> 16 & kanmuri_name1_num_MAXVALUE ); } 
         set {
-            if( value > 65535U ){ throw new ArgumentException( "最大値を超えてます(0-" + 65535U.ToString() + ")" ); }
+            if( value > kanmuri_name1_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name1_num_MAXVALUE.ToString() + ")" ); }
             // 4294901760 is 65535 << 16, the upper half of word 7.
             __bitfield7 = ( __bitfield7 & (~4294901760U) ) | ( value << 16 );
         }
@@ -779,26 +779,26 @@ public struct POwnerData : DatastructInterface
 
     public UInt32 kanmuri_name2_num { 
         // kanmuri_name2_num is the low half of word 8, not the word that holds kanmuri_name1_num.
-        get { return ( __bitfield8 & 65535U ); } 
+        get { return ( __bitfield8 & kanmuri_name2_num_MAXVALUE ); } 
         set {
-            if( value > 65535U ){ throw new ArgumentException( "最大値を超えてます(0-" + 65535U.ToString() + ")" ); }
-            __bitfield8 = ( __bitfield8 & (~65535U) ) | ( value );
+            if( value > kanmuri_name2_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name2_num_MAXVALUE.ToString() + ")" ); }
+            __bitfield8 = ( __bitfield8 & (~kanmuri_name2_num_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 family_name1_0 { 
         // family_name1_0 is the third byte of word 8, above kanmuri_name2_num.
-        get { return ( __bitfield8 >> 16 & 255U ); } 
+        get { return ( __bitfield8 >> 16 & family_name1_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name1_0_MAXVALUE.ToString() + ")" ); }
             __bitfield8 = ( __bitfield8 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 family_name1_1 { 
-        get { return ( __bitfield8 >> 24 & 255U ); } 
+        get { return ( __bitfield8 >> 24 & family_name1_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name1_1_MAXVALUE.ToString() + ")" ); }
             // 4278190080 is 255 << 24, the top byte. Every byte field at shift 24 uses this same
             // mask on its own word.
             __bitfield8 = ( __bitfield8 & (~4278190080U) ) | ( value << 24 );
@@ -807,17 +807,17 @@ public struct POwnerData : DatastructInterface
 
     public UInt32 family_name2_0 { 
         // family_name2_0 is the low byte of word 9; word 9 holds four name bytes and nothing else.
-        get { return ( __bitfield9 & 255U ); } 
+        get { return ( __bitfield9 & family_name2_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield9 = ( __bitfield9 & (~255U) ) | ( value );
+            if( value > family_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name2_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield9 = ( __bitfield9 & (~family_name2_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 family_name2_1 { 
-        get { return ( __bitfield9 >> 8 & 255U ); } 
+        get { return ( __bitfield9 >> 8 & family_name2_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name2_1_MAXVALUE.ToString() + ")" ); }
             // 65280 is 255 << 8, the second byte. This mask recurs for every byte field at shift
             // 8.
             __bitfield9 = ( __bitfield9 & (~65280U) ) | ( value << 8 );
@@ -825,66 +825,66 @@ public struct POwnerData : DatastructInterface
     }
 
     public UInt32 family_name3_0 { 
-        get { return ( __bitfield9 >> 16 & 255U ); } 
+        get { return ( __bitfield9 >> 16 & family_name3_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name3_0_MAXVALUE.ToString() + ")" ); }
             // 16711680 is 255 << 16, the third byte, shared by every byte field at shift 16.
             __bitfield9 = ( __bitfield9 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 family_name3_1 { 
-        get { return ( __bitfield9 >> 24 & 255U ); } 
+        get { return ( __bitfield9 >> 24 & family_name3_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name3_1_MAXVALUE.ToString() + ")" ); }
             __bitfield9 = ( __bitfield9 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 family_name4_0 { 
-        get { return ( __bitfield10 & 255U ); } 
+        get { return ( __bitfield10 & family_name4_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield10 = ( __bitfield10 & (~255U) ) | ( value );
+            if( value > family_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name4_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield10 = ( __bitfield10 & (~family_name4_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 family_name4_1 { 
-        get { return ( __bitfield10 >> 8 & 255U ); } 
+        get { return ( __bitfield10 >> 8 & family_name4_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name4_1_MAXVALUE.ToString() + ")" ); }
             __bitfield10 = ( __bitfield10 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 family_name5_0 { 
-        get { return ( __bitfield10 >> 16 & 255U ); } 
+        get { return ( __bitfield10 >> 16 & family_name5_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name5_0_MAXVALUE.ToString() + ")" ); }
             __bitfield10 = ( __bitfield10 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 family_name5_1 { 
-        get { return ( __bitfield10 >> 24 & 255U ); } 
+        get { return ( __bitfield10 >> 24 & family_name5_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name5_1_MAXVALUE.ToString() + ")" ); }
             __bitfield10 = ( __bitfield10 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 family_name6_0 { 
-        get { return ( __bitfield11 & 255U ); } 
+        get { return ( __bitfield11 & family_name6_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield11 = ( __bitfield11 & (~255U) ) | ( value );
+            if( value > family_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name6_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield11 = ( __bitfield11 & (~family_name6_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 family_name6_1 { 
-        get { return ( __bitfield11 >> 8 & 255U ); } 
+        get { return ( __bitfield11 >> 8 & family_name6_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > family_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name6_1_MAXVALUE.ToString() + ")" ); }
             __bitfield11 = ( __bitfield11 & (~65280U) ) | ( value << 8 );
         }
     }
@@ -892,9 +892,9 @@ public struct POwnerData : DatastructInterface
     public UInt32 padding_11_0 { 
         // padding_11_0 is the third byte of word 11; Encode and Decode carry it through so the raw
         // record is preserved.
-        get { return ( __bitfield11 >> 16 & 255U ); } 
+        get { return ( __bitfield11 >> 16 & padding_11_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > padding_11_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_11_0_MAXVALUE.ToString() + ")" ); }
             __bitfield11 = ( __bitfield11 & (~16711680U) ) | ( value << 16 );
         }
     }
@@ -902,9 +902,9 @@ public struct POwnerData : DatastructInterface
     public UInt32 given_name1_0 { 
         // given_name1_0 is the top byte of word 11, while its partner given_name1_1 is the low
         // byte of word 12; writing the pair changes two different words.
-        get { return ( __bitfield11 >> 24 & 255U ); } 
+        get { return ( __bitfield11 >> 24 & given_name1_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name1_0_MAXVALUE.ToString() + ")" ); }
             __bitfield11 = ( __bitfield11 & (~4278190080U) ) | ( value << 24 );
         }
     }
@@ -912,25 +912,25 @@ public struct POwnerData : DatastructInterface
     public UInt32 given_name1_1 { 
         // given_name1_1 is the low byte of word 12. It starts the run of given_name bytes that
         // ends in word 14.
-        get { return ( __bitfield12 & 255U ); } 
+        get { return ( __bitfield12 & given_name1_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield12 = ( __bitfield12 & (~255U) ) | ( value );
+            if( value > given_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name1_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield12 = ( __bitfield12 & (~given_name1_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 given_name2_0 { 
-        get { return ( __bitfield12 >> 8 & 255U ); } 
+        get { return ( __bitfield12 >> 8 & given_name2_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name2_0_MAXVALUE.ToString() + ")" ); }
             __bitfield12 = ( __bitfield12 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 given_name2_1 { 
-        get { return ( __bitfield12 >> 16 & 255U ); } 
+        get { return ( __bitfield12 >> 16 & given_name2_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name2_1_MAXVALUE.ToString() + ")" ); }
             __bitfield12 = ( __bitfield12 & (~16711680U) ) | ( value << 16 );
         }
     }
@@ -938,75 +938,75 @@ public struct POwnerData : DatastructInterface
     public UInt32 given_name3_0 { 
         // given_name3_0 is the top byte of word 12, and given_name3_1 follows in the low byte of
         // word 13.
-        get { return ( __bitfield12 >> 24 & 255U ); } 
+        get { return ( __bitfield12 >> 24 & given_name3_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name3_0_MAXVALUE.ToString() + ")" ); }
             __bitfield12 = ( __bitfield12 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 given_name3_1 { 
-        get { return ( __bitfield13 & 255U ); } 
+        get { return ( __bitfield13 & given_name3_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield13 = ( __bitfield13 & (~255U) ) | ( value );
+            if( value > given_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name3_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield13 = ( __bitfield13 & (~given_name3_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 given_name4_0 { 
-        get { return ( __bitfield13 >> 8 & 255U ); } 
+        get { return ( __bitfield13 >> 8 & given_name4_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name4_0_MAXVALUE.ToString() + ")" ); }
             __bitfield13 = ( __bitfield13 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 given_name4_1 { 
-        get { return ( __bitfield13 >> 16 & 255U ); } 
+        get { return ( __bitfield13 >> 16 & given_name4_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name4_1_MAXVALUE.ToString() + ")" ); }
             __bitfield13 = ( __bitfield13 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 given_name5_0 { 
         // given_name5_0 is the top byte of word 13, and its partner given_name5_1 is in word 14.
-        get { return ( __bitfield13 >> 24 & 255U ); } 
+        get { return ( __bitfield13 >> 24 & given_name5_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name5_0_MAXVALUE.ToString() + ")" ); }
             __bitfield13 = ( __bitfield13 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 given_name5_1 { 
-        get { return ( __bitfield14 & 255U ); } 
+        get { return ( __bitfield14 & given_name5_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield14 = ( __bitfield14 & (~255U) ) | ( value );
+            if( value > given_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name5_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield14 = ( __bitfield14 & (~given_name5_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 given_name6_0 { 
-        get { return ( __bitfield14 >> 8 & 255U ); } 
+        get { return ( __bitfield14 >> 8 & given_name6_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name6_0_MAXVALUE.ToString() + ")" ); }
             __bitfield14 = ( __bitfield14 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 given_name6_1 { 
-        get { return ( __bitfield14 >> 16 & 255U ); } 
+        get { return ( __bitfield14 >> 16 & given_name6_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > given_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name6_1_MAXVALUE.ToString() + ")" ); }
             __bitfield14 = ( __bitfield14 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 padding_14_0 { 
         // padding_14_0 is the top byte of word 14, so the furigana bytes begin on a fresh word.
-        get { return ( __bitfield14 >> 24 & 255U ); } 
+        get { return ( __bitfield14 >> 24 & padding_14_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > padding_14_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_14_0_MAXVALUE.ToString() + ")" ); }
             __bitfield14 = ( __bitfield14 & (~4278190080U) ) | ( value << 24 );
         }
     }
@@ -1014,215 +1014,215 @@ public struct POwnerData : DatastructInterface
     public UInt32 furigana1 { 
         // furigana1 is the low byte of word 15; the twelve furigana bytes then run upward byte by
         // byte through word 17.
-        get { return ( __bitfield15 & 255U ); } 
+        get { return ( __bitfield15 & furigana1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield15 = ( __bitfield15 & (~255U) ) | ( value );
+            if( value > furigana1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana1_MAXVALUE.ToString() + ")" ); }
+            __bitfield15 = ( __bitfield15 & (~furigana1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 furigana2 { 
-        get { return ( __bitfield15 >> 8 & 255U ); } 
+        get { return ( __bitfield15 >> 8 & furigana2_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana2_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana2_MAXVALUE.ToString() + ")" ); }
             __bitfield15 = ( __bitfield15 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 furigana3 { 
-        get { return ( __bitfield15 >> 16 & 255U ); } 
+        get { return ( __bitfield15 >> 16 & furigana3_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana3_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana3_MAXVALUE.ToString() + ")" ); }
             __bitfield15 = ( __bitfield15 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 furigana4 { 
         // furigana4 is the top byte of word 15, and furigana5 continues in word 16.
-        get { return ( __bitfield15 >> 24 & 255U ); } 
+        get { return ( __bitfield15 >> 24 & furigana4_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana4_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana4_MAXVALUE.ToString() + ")" ); }
             __bitfield15 = ( __bitfield15 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 furigana5 { 
-        get { return ( __bitfield16 & 255U ); } 
+        get { return ( __bitfield16 & furigana5_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield16 = ( __bitfield16 & (~255U) ) | ( value );
+            if( value > furigana5_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana5_MAXVALUE.ToString() + ")" ); }
+            __bitfield16 = ( __bitfield16 & (~furigana5_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 furigana6 { 
-        get { return ( __bitfield16 >> 8 & 255U ); } 
+        get { return ( __bitfield16 >> 8 & furigana6_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana6_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana6_MAXVALUE.ToString() + ")" ); }
             __bitfield16 = ( __bitfield16 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 furigana7 { 
-        get { return ( __bitfield16 >> 16 & 255U ); } 
+        get { return ( __bitfield16 >> 16 & furigana7_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana7_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana7_MAXVALUE.ToString() + ")" ); }
             __bitfield16 = ( __bitfield16 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 furigana8 { 
-        get { return ( __bitfield16 >> 24 & 255U ); } 
+        get { return ( __bitfield16 >> 24 & furigana8_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana8_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana8_MAXVALUE.ToString() + ")" ); }
             __bitfield16 = ( __bitfield16 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 furigana9 { 
-        get { return ( __bitfield17 & 255U ); } 
+        get { return ( __bitfield17 & furigana9_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield17 = ( __bitfield17 & (~255U) ) | ( value );
+            if( value > furigana9_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana9_MAXVALUE.ToString() + ")" ); }
+            __bitfield17 = ( __bitfield17 & (~furigana9_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 furigana10 { 
-        get { return ( __bitfield17 >> 8 & 255U ); } 
+        get { return ( __bitfield17 >> 8 & furigana10_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana10_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana10_MAXVALUE.ToString() + ")" ); }
             __bitfield17 = ( __bitfield17 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 furigana11 { 
-        get { return ( __bitfield17 >> 16 & 255U ); } 
+        get { return ( __bitfield17 >> 16 & furigana11_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana11_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana11_MAXVALUE.ToString() + ")" ); }
             __bitfield17 = ( __bitfield17 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 furigana12 { 
         // furigana12 is the top byte of word 17, the last furigana byte.
-        get { return ( __bitfield17 >> 24 & 255U ); } 
+        get { return ( __bitfield17 >> 24 & furigana12_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > furigana12_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana12_MAXVALUE.ToString() + ")" ); }
             __bitfield17 = ( __bitfield17 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 padding_180_0 { 
         // padding_180_0 is the low byte of word 18, below the first club_name byte.
-        get { return ( __bitfield18 & 255U ); } 
+        get { return ( __bitfield18 & padding_180_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield18 = ( __bitfield18 & (~255U) ) | ( value );
+            if( value > padding_180_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_180_0_MAXVALUE.ToString() + ")" ); }
+            __bitfield18 = ( __bitfield18 & (~padding_180_0_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 club_name1_0 { 
-        get { return ( __bitfield18 >> 8 & 255U ); } 
+        get { return ( __bitfield18 >> 8 & club_name1_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name1_0_MAXVALUE.ToString() + ")" ); }
             __bitfield18 = ( __bitfield18 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 club_name1_1 { 
-        get { return ( __bitfield18 >> 16 & 255U ); } 
+        get { return ( __bitfield18 >> 16 & club_name1_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name1_1_MAXVALUE.ToString() + ")" ); }
             __bitfield18 = ( __bitfield18 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 club_name2_0 { 
         // club_name2_0 is the top byte of word 18, and its partner club_name2_1 lives in word 19.
-        get { return ( __bitfield18 >> 24 & 255U ); } 
+        get { return ( __bitfield18 >> 24 & club_name2_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name2_0_MAXVALUE.ToString() + ")" ); }
             __bitfield18 = ( __bitfield18 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 club_name2_1 { 
-        get { return ( __bitfield19 & 255U ); } 
+        get { return ( __bitfield19 & club_name2_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield19 = ( __bitfield19 & (~255U) ) | ( value );
+            if( value > club_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name2_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield19 = ( __bitfield19 & (~club_name2_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 club_name3_0 { 
-        get { return ( __bitfield19 >> 8 & 255U ); } 
+        get { return ( __bitfield19 >> 8 & club_name3_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name3_0_MAXVALUE.ToString() + ")" ); }
             __bitfield19 = ( __bitfield19 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 club_name3_1 { 
-        get { return ( __bitfield19 >> 16 & 255U ); } 
+        get { return ( __bitfield19 >> 16 & club_name3_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name3_1_MAXVALUE.ToString() + ")" ); }
             __bitfield19 = ( __bitfield19 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 club_name4_0 { 
-        get { return ( __bitfield19 >> 24 & 255U ); } 
+        get { return ( __bitfield19 >> 24 & club_name4_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name4_0_MAXVALUE.ToString() + ")" ); }
             __bitfield19 = ( __bitfield19 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 club_name4_1 { 
-        get { return ( __bitfield20 & 255U ); } 
+        get { return ( __bitfield20 & club_name4_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield20 = ( __bitfield20 & (~255U) ) | ( value );
+            if( value > club_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name4_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield20 = ( __bitfield20 & (~club_name4_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 club_name5_0 { 
-        get { return ( __bitfield20 >> 8 & 255U ); } 
+        get { return ( __bitfield20 >> 8 & club_name5_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name5_0_MAXVALUE.ToString() + ")" ); }
             __bitfield20 = ( __bitfield20 & (~65280U) ) | ( value << 8 );
         }
     }
 
     public UInt32 club_name5_1 { 
-        get { return ( __bitfield20 >> 16 & 255U ); } 
+        get { return ( __bitfield20 >> 16 & club_name5_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name5_1_MAXVALUE.ToString() + ")" ); }
             __bitfield20 = ( __bitfield20 & (~16711680U) ) | ( value << 16 );
         }
     }
 
     public UInt32 club_name6_0 { 
-        get { return ( __bitfield20 >> 24 & 255U ); } 
+        get { return ( __bitfield20 >> 24 & club_name6_0_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
+            if( value > club_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name6_0_MAXVALUE.ToString() + ")" ); }
             __bitfield20 = ( __bitfield20 & (~4278190080U) ) | ( value << 24 );
         }
     }
 
     public UInt32 club_name6_1 { 
         // club_name6_1 is the low byte of word 21, the last club_name byte.
-        get { return ( __bitfield21 & 255U ); } 
+        get { return ( __bitfield21 & club_name6_1_MAXVALUE ); } 
         set {
-            if( value > 255U ){ throw new ArgumentException( "最大値を超えてます(0-" + 255U.ToString() + ")" ); }
-            __bitfield21 = ( __bitfield21 & (~255U) ) | ( value );
+            if( value > club_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name6_1_MAXVALUE.ToString() + ")" ); }
+            __bitfield21 = ( __bitfield21 & (~club_name6_1_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_210_0 { 
         // After >> 8 only 24 bits remain, so the mask does not change the result.
-        get { return ( __bitfield21 >> 8 & 16777215U ); } 
+        get { return ( __bitfield21 >> 8 & padding_210_0_MAXVALUE ); } 
         set {
-            if( value > 16777215U ){ throw new ArgumentException( "最大値を超えてます(0-" + 16777215U.ToString() + ")" ); }
+            if( value > padding_210_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_210_0_MAXVALUE.ToString() + ")" ); }
             // 4294967040 is 16777215 << 8, bits 8..31. Its complement keeps only club_name6_1.
             __bitfield21 = ( __bitfield21 & (~4294967040U) ) | ( value << 8 );
         }
@@ -1231,304 +1231,304 @@ public struct POwnerData : DatastructInterface
     public UInt32 padding_220 { 
         // Masking with 4294967295 keeps every bit, so the getter returns the word as stored. The
         // same holds for every padding_220 to padding_580 property.
-        get { return ( __bitfield22 & 4294967295U ); } 
+        get { return ( __bitfield22 & padding_220_MAXVALUE ); } 
         set {
             // No UInt32 exceeds 4294967295, so this comparison is always false and this setter
             // never throws.
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
+            if( value > padding_220_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_220_MAXVALUE.ToString() + ")" ); }
             // ~4294967295U is 0, so the old word is discarded and the statement amounts to storing
             // value.
-            __bitfield22 = ( __bitfield22 & (~4294967295U) ) | ( value );
+            __bitfield22 = ( __bitfield22 & (~padding_220_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_230 { 
-        get { return ( __bitfield23 & 4294967295U ); } 
+        get { return ( __bitfield23 & padding_230_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield23 = ( __bitfield23 & (~4294967295U) ) | ( value );
+            if( value > padding_230_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_230_MAXVALUE.ToString() + ")" ); }
+            __bitfield23 = ( __bitfield23 & (~padding_230_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_240 { 
-        get { return ( __bitfield24 & 4294967295U ); } 
+        get { return ( __bitfield24 & padding_240_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield24 = ( __bitfield24 & (~4294967295U) ) | ( value );
+            if( value > padding_240_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_240_MAXVALUE.ToString() + ")" ); }
+            __bitfield24 = ( __bitfield24 & (~padding_240_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_250 { 
-        get { return ( __bitfield25 & 4294967295U ); } 
+        get { return ( __bitfield25 & padding_250_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield25 = ( __bitfield25 & (~4294967295U) ) | ( value );
+            if( value > padding_250_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_250_MAXVALUE.ToString() + ")" ); }
+            __bitfield25 = ( __bitfield25 & (~padding_250_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_260 { 
-        get { return ( __bitfield26 & 4294967295U ); } 
+        get { return ( __bitfield26 & padding_260_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield26 = ( __bitfield26 & (~4294967295U) ) | ( value );
+            if( value > padding_260_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_260_MAXVALUE.ToString() + ")" ); }
+            __bitfield26 = ( __bitfield26 & (~padding_260_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_270 { 
-        get { return ( __bitfield27 & 4294967295U ); } 
+        get { return ( __bitfield27 & padding_270_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield27 = ( __bitfield27 & (~4294967295U) ) | ( value );
+            if( value > padding_270_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_270_MAXVALUE.ToString() + ")" ); }
+            __bitfield27 = ( __bitfield27 & (~padding_270_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_280 { 
-        get { return ( __bitfield28 & 4294967295U ); } 
+        get { return ( __bitfield28 & padding_280_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield28 = ( __bitfield28 & (~4294967295U) ) | ( value );
+            if( value > padding_280_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_280_MAXVALUE.ToString() + ")" ); }
+            __bitfield28 = ( __bitfield28 & (~padding_280_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_290 { 
-        get { return ( __bitfield29 & 4294967295U ); } 
+        get { return ( __bitfield29 & padding_290_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield29 = ( __bitfield29 & (~4294967295U) ) | ( value );
+            if( value > padding_290_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_290_MAXVALUE.ToString() + ")" ); }
+            __bitfield29 = ( __bitfield29 & (~padding_290_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_300 { 
-        get { return ( __bitfield30 & 4294967295U ); } 
+        get { return ( __bitfield30 & padding_300_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield30 = ( __bitfield30 & (~4294967295U) ) | ( value );
+            if( value > padding_300_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_300_MAXVALUE.ToString() + ")" ); }
+            __bitfield30 = ( __bitfield30 & (~padding_300_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_310 { 
-        get { return ( __bitfield31 & 4294967295U ); } 
+        get { return ( __bitfield31 & padding_310_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield31 = ( __bitfield31 & (~4294967295U) ) | ( value );
+            if( value > padding_310_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_310_MAXVALUE.ToString() + ")" ); }
+            __bitfield31 = ( __bitfield31 & (~padding_310_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_320 { 
-        get { return ( __bitfield32 & 4294967295U ); } 
+        get { return ( __bitfield32 & padding_320_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield32 = ( __bitfield32 & (~4294967295U) ) | ( value );
+            if( value > padding_320_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_320_MAXVALUE.ToString() + ")" ); }
+            __bitfield32 = ( __bitfield32 & (~padding_320_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_330 { 
-        get { return ( __bitfield33 & 4294967295U ); } 
+        get { return ( __bitfield33 & padding_330_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield33 = ( __bitfield33 & (~4294967295U) ) | ( value );
+            if( value > padding_330_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_330_MAXVALUE.ToString() + ")" ); }
+            __bitfield33 = ( __bitfield33 & (~padding_330_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_340 { 
-        get { return ( __bitfield34 & 4294967295U ); } 
+        get { return ( __bitfield34 & padding_340_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield34 = ( __bitfield34 & (~4294967295U) ) | ( value );
+            if( value > padding_340_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_340_MAXVALUE.ToString() + ")" ); }
+            __bitfield34 = ( __bitfield34 & (~padding_340_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_350 { 
-        get { return ( __bitfield35 & 4294967295U ); } 
+        get { return ( __bitfield35 & padding_350_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield35 = ( __bitfield35 & (~4294967295U) ) | ( value );
+            if( value > padding_350_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_350_MAXVALUE.ToString() + ")" ); }
+            __bitfield35 = ( __bitfield35 & (~padding_350_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_360 { 
-        get { return ( __bitfield36 & 4294967295U ); } 
+        get { return ( __bitfield36 & padding_360_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield36 = ( __bitfield36 & (~4294967295U) ) | ( value );
+            if( value > padding_360_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_360_MAXVALUE.ToString() + ")" ); }
+            __bitfield36 = ( __bitfield36 & (~padding_360_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_370 { 
-        get { return ( __bitfield37 & 4294967295U ); } 
+        get { return ( __bitfield37 & padding_370_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield37 = ( __bitfield37 & (~4294967295U) ) | ( value );
+            if( value > padding_370_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_370_MAXVALUE.ToString() + ")" ); }
+            __bitfield37 = ( __bitfield37 & (~padding_370_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_380 { 
-        get { return ( __bitfield38 & 4294967295U ); } 
+        get { return ( __bitfield38 & padding_380_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield38 = ( __bitfield38 & (~4294967295U) ) | ( value );
+            if( value > padding_380_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_380_MAXVALUE.ToString() + ")" ); }
+            __bitfield38 = ( __bitfield38 & (~padding_380_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_390 { 
-        get { return ( __bitfield39 & 4294967295U ); } 
+        get { return ( __bitfield39 & padding_390_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield39 = ( __bitfield39 & (~4294967295U) ) | ( value );
+            if( value > padding_390_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_390_MAXVALUE.ToString() + ")" ); }
+            __bitfield39 = ( __bitfield39 & (~padding_390_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_400 { 
-        get { return ( __bitfield40 & 4294967295U ); } 
+        get { return ( __bitfield40 & padding_400_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield40 = ( __bitfield40 & (~4294967295U) ) | ( value );
+            if( value > padding_400_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_400_MAXVALUE.ToString() + ")" ); }
+            __bitfield40 = ( __bitfield40 & (~padding_400_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_410 { 
-        get { return ( __bitfield41 & 4294967295U ); } 
+        get { return ( __bitfield41 & padding_410_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield41 = ( __bitfield41 & (~4294967295U) ) | ( value );
+            if( value > padding_410_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_410_MAXVALUE.ToString() + ")" ); }
+            __bitfield41 = ( __bitfield41 & (~padding_410_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_420 { 
-        get { return ( __bitfield42 & 4294967295U ); } 
+        get { return ( __bitfield42 & padding_420_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield42 = ( __bitfield42 & (~4294967295U) ) | ( value );
+            if( value > padding_420_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_420_MAXVALUE.ToString() + ")" ); }
+            __bitfield42 = ( __bitfield42 & (~padding_420_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_430 { 
-        get { return ( __bitfield43 & 4294967295U ); } 
+        get { return ( __bitfield43 & padding_430_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield43 = ( __bitfield43 & (~4294967295U) ) | ( value );
+            if( value > padding_430_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_430_MAXVALUE.ToString() + ")" ); }
+            __bitfield43 = ( __bitfield43 & (~padding_430_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_440 { 
-        get { return ( __bitfield44 & 4294967295U ); } 
+        get { return ( __bitfield44 & padding_440_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield44 = ( __bitfield44 & (~4294967295U) ) | ( value );
+            if( value > padding_440_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_440_MAXVALUE.ToString() + ")" ); }
+            __bitfield44 = ( __bitfield44 & (~padding_440_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_450 { 
-        get { return ( __bitfield45 & 4294967295U ); } 
+        get { return ( __bitfield45 & padding_450_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield45 = ( __bitfield45 & (~4294967295U) ) | ( value );
+            if( value > padding_450_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_450_MAXVALUE.ToString() + ")" ); }
+            __bitfield45 = ( __bitfield45 & (~padding_450_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_460 { 
-        get { return ( __bitfield46 & 4294967295U ); } 
+        get { return ( __bitfield46 & padding_460_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield46 = ( __bitfield46 & (~4294967295U) ) | ( value );
+            if( value > padding_460_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_460_MAXVALUE.ToString() + ")" ); }
+            __bitfield46 = ( __bitfield46 & (~padding_460_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_470 { 
-        get { return ( __bitfield47 & 4294967295U ); } 
+        get { return ( __bitfield47 & padding_470_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield47 = ( __bitfield47 & (~4294967295U) ) | ( value );
+            if( value > padding_470_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_470_MAXVALUE.ToString() + ")" ); }
+            __bitfield47 = ( __bitfield47 & (~padding_470_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_480 { 
-        get { return ( __bitfield48 & 4294967295U ); } 
+        get { return ( __bitfield48 & padding_480_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield48 = ( __bitfield48 & (~4294967295U) ) | ( value );
+            if( value > padding_480_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_480_MAXVALUE.ToString() + ")" ); }
+            __bitfield48 = ( __bitfield48 & (~padding_480_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_490 { 
-        get { return ( __bitfield49 & 4294967295U ); } 
+        get { return ( __bitfield49 & padding_490_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield49 = ( __bitfield49 & (~4294967295U) ) | ( value );
+            if( value > padding_490_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_490_MAXVALUE.ToString() + ")" ); }
+            __bitfield49 = ( __bitfield49 & (~padding_490_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_500 { 
-        get { return ( __bitfield50 & 4294967295U ); } 
+        get { return ( __bitfield50 & padding_500_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield50 = ( __bitfield50 & (~4294967295U) ) | ( value );
+            if( value > padding_500_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_500_MAXVALUE.ToString() + ")" ); }
+            __bitfield50 = ( __bitfield50 & (~padding_500_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_510 { 
-        get { return ( __bitfield51 & 4294967295U ); } 
+        get { return ( __bitfield51 & padding_510_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield51 = ( __bitfield51 & (~4294967295U) ) | ( value );
+            if( value > padding_510_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_510_MAXVALUE.ToString() + ")" ); }
+            __bitfield51 = ( __bitfield51 & (~padding_510_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_520 { 
-        get { return ( __bitfield52 & 4294967295U ); } 
+        get { return ( __bitfield52 & padding_520_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield52 = ( __bitfield52 & (~4294967295U) ) | ( value );
+            if( value > padding_520_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_520_MAXVALUE.ToString() + ")" ); }
+            __bitfield52 = ( __bitfield52 & (~padding_520_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_530 { 
-        get { return ( __bitfield53 & 4294967295U ); } 
+        get { return ( __bitfield53 & padding_530_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield53 = ( __bitfield53 & (~4294967295U) ) | ( value );
+            if( value > padding_530_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_530_MAXVALUE.ToString() + ")" ); }
+            __bitfield53 = ( __bitfield53 & (~padding_530_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_540 { 
-        get { return ( __bitfield54 & 4294967295U ); } 
+        get { return ( __bitfield54 & padding_540_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield54 = ( __bitfield54 & (~4294967295U) ) | ( value );
+            if( value > padding_540_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_540_MAXVALUE.ToString() + ")" ); }
+            __bitfield54 = ( __bitfield54 & (~padding_540_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_550 { 
-        get { return ( __bitfield55 & 4294967295U ); } 
+        get { return ( __bitfield55 & padding_550_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield55 = ( __bitfield55 & (~4294967295U) ) | ( value );
+            if( value > padding_550_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_550_MAXVALUE.ToString() + ")" ); }
+            __bitfield55 = ( __bitfield55 & (~padding_550_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_560 { 
-        get { return ( __bitfield56 & 4294967295U ); } 
+        get { return ( __bitfield56 & padding_560_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield56 = ( __bitfield56 & (~4294967295U) ) | ( value );
+            if( value > padding_560_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_560_MAXVALUE.ToString() + ")" ); }
+            __bitfield56 = ( __bitfield56 & (~padding_560_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_570 { 
-        get { return ( __bitfield57 & 4294967295U ); } 
+        get { return ( __bitfield57 & padding_570_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield57 = ( __bitfield57 & (~4294967295U) ) | ( value );
+            if( value > padding_570_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_570_MAXVALUE.ToString() + ")" ); }
+            __bitfield57 = ( __bitfield57 & (~padding_570_MAXVALUE) ) | ( value );
         }
     }
 
     public UInt32 padding_580 { 
         // padding_580 is the last word, at offset 232. Like the others from word 22 on, it reads
         // and writes the whole word.
-        get { return ( __bitfield58 & 4294967295U ); } 
+        get { return ( __bitfield58 & padding_580_MAXVALUE ); } 
         set {
-            if( value > 4294967295U ){ throw new ArgumentException( "最大値を超えてます(0-" + 4294967295U.ToString() + ")" ); }
-            __bitfield58 = ( __bitfield58 & (~4294967295U) ) | ( value );
+            if( value > padding_580_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_580_MAXVALUE.ToString() + ")" ); }
+            __bitfield58 = ( __bitfield58 & (~padding_580_MAXVALUE) ) | ( value );
         }
     }
 
