@@ -245,7 +245,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// A mask alone is enough because the field starts at bit 0; for example a word of
 				// 0xFFFFC064 yields 0x64 = 100, ignoring the padding bits above.
-				return (__bitfield0 & 16383u);
+				return (__bitfield0 & horse_num_MAXVALUE);
 			}
 			// The struct is a value type, so assigning this property on a copy, such as an element
 			// returned by value from a collection or a property, changes only that copy.
@@ -259,7 +259,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// ~16383u keeps bits 14-31. Starting from 0xFFFFFFFF and setting 100 gives
 				// 0xFFFFC000 | 0x64 = 0xFFFFC064, so padding_0 stays at its maximum.
-				__bitfield0 = ( __bitfield0 & ~( 16383u ) ) | ( value << 0 );
+				__bitfield0 = ( __bitfield0 & ~( horse_num_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -274,7 +274,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Shifting right by 14 first drops horse_num, then the 18-bit mask keeps the rest;
 				// the mask only matters for shifts that leave bits above the field.
-				return ((__bitfield0 >> 14) & 262143u);
+				return ((__bitfield0 >> 14) & padding_0_MAXVALUE);
 			}
 			set
 			{
@@ -284,7 +284,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 262143u << 14 is 0xFFFFC000, so its complement 0x00003FFF keeps horse_num intact
 				// while bits 14-31 are replaced.
-				__bitfield0 = ( __bitfield0 & ~( 262143u << 14 ) ) | ( value << 14 );
+				__bitfield0 = ( __bitfield0 & ~( padding_0_MAXVALUE << 14 ) ) | ( value << 14 );
 			}
 		
 		}
@@ -299,7 +299,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// training_yellow is the low 7 bits of word 1; a word of 0x00000085 gives 0x85 &
 				// 0x7F = 5.
-				return (__bitfield1 & 127u);
+				return (__bitfield1 & training_yellow_MAXVALUE);
 			}
 			set
 			{
@@ -308,7 +308,7 @@ namespace PRITETO.WP8_2018.Datastruct
 					throw new System.ArgumentException( "最大値を超えてます(0-127)" );
 				}
 				// Clearing only bits 0-6 keeps training_green and everything above unchanged.
-				__bitfield1 = ( __bitfield1 & ~( 127u ) ) | ( value << 0 );
+				__bitfield1 = ( __bitfield1 & ~( training_yellow_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -323,7 +323,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Bits 7-13: a word of 0x00003F80 shifted right by 7 is 0x7F, so training_green
 				// reads 127.
-				return ((__bitfield1 >> 7) & 127u);
+				return ((__bitfield1 >> 7) & training_green_MAXVALUE);
 			}
 			set
 			{
@@ -333,7 +333,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 127u << 7 is 0x3F80; its complement clears only bits 7-13 before value << 7 is
 				// OR-ed in, so a value of 1 sets bit 7 (0x80).
-				__bitfield1 = ( __bitfield1 & ~( 127u << 7 ) ) | ( value << 7 );
+				__bitfield1 = ( __bitfield1 & ~( training_green_MAXVALUE << 7 ) ) | ( value << 7 );
 			}
 		
 		}
@@ -347,7 +347,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// seichou_speed occupies bits 14-20, right above the two training levels.
-				return ((__bitfield1 >> 14) & 127u);
+				return ((__bitfield1 >> 14) & seichou_speed_MAXVALUE);
 			}
 			set
 			{
@@ -357,7 +357,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// Writing 127 here sets 0x001FC000, the seven bits from 14 through 20, without
 				// disturbing the training bits below.
-				__bitfield1 = ( __bitfield1 & ~( 127u << 14 ) ) | ( value << 14 );
+				__bitfield1 = ( __bitfield1 & ~( seichou_speed_MAXVALUE << 14 ) ) | ( value << 14 );
 			}
 		
 		}
@@ -372,7 +372,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Bits 21-25: after the shift only five bits are kept, so seichou_syunpatsu above
 				// cannot leak into the result.
-				return ((__bitfield1 >> 21) & 31u);
+				return ((__bitfield1 >> 21) & seichou_konzyou_MAXVALUE);
 			}
 			set
 			{
@@ -380,7 +380,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield1 = ( __bitfield1 & ~( 31u << 21 ) ) | ( value << 21 );
+				__bitfield1 = ( __bitfield1 & ~( seichou_konzyou_MAXVALUE << 21 ) ) | ( value << 21 );
 			}
 		
 		}
@@ -394,7 +394,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// Bits 26-30: a word of 0x7C000000 shifted right by 26 is 0x1F, so this reads 31.
-				return ((__bitfield1 >> 26) & 31u);
+				return ((__bitfield1 >> 26) & seichou_syunpatsu_MAXVALUE);
 			}
 			set
 			{
@@ -402,7 +402,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield1 = ( __bitfield1 & ~( 31u << 26 ) ) | ( value << 26 );
+				__bitfield1 = ( __bitfield1 & ~( seichou_syunpatsu_MAXVALUE << 26 ) ) | ( value << 26 );
 			}
 		
 		}
@@ -417,7 +417,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// With a shift of 31 only one bit remains, so the mask is redundant but keeps
 				// every getter in the same form.
-				return ((__bitfield1 >> 31) & 1u);
+				return ((__bitfield1 >> 31) & memo_open_1_MAXVALUE);
 			}
 			set
 			{
@@ -427,7 +427,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// Because the setter has already limited value to 0 or 1, value << 31 is either 0
 				// or 0x80000000, touching only the top bit.
-				__bitfield1 = ( __bitfield1 & ~( 1u << 31 ) ) | ( value << 31 );
+				__bitfield1 = ( __bitfield1 & ~( memo_open_1_MAXVALUE << 31 ) ) | ( value << 31 );
 			}
 		
 		}
@@ -442,7 +442,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Word 2's first 5-bit value; a word of 0x0000001F reads 31 and a word of
 				// 0x00000020 reads 0, because bit 5 belongs to seichou_zyuunan.
-				return (__bitfield2 & 31u);
+				return (__bitfield2 & seichou_power_MAXVALUE);
 			}
 			set
 			{
@@ -452,7 +452,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// ~31u keeps bits 5-31, so the other four growth values, the flags and mark
 				// survive this write.
-				__bitfield2 = ( __bitfield2 & ~( 31u ) ) | ( value << 0 );
+				__bitfield2 = ( __bitfield2 & ~( seichou_power_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -467,7 +467,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Each word-2 growth value is 5 bits apart: shifts 0, 5, 10, 15 and 20 give bits
 				// 0-4, 5-9, 10-14, 15-19 and 20-24.
-				return ((__bitfield2 >> 5) & 31u);
+				return ((__bitfield2 >> 5) & seichou_zyuunan_MAXVALUE);
 			}
 			set
 			{
@@ -475,7 +475,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 31u << 5 ) ) | ( value << 5 );
+				__bitfield2 = ( __bitfield2 & ~( seichou_zyuunan_MAXVALUE << 5 ) ) | ( value << 5 );
 			}
 		
 		}
@@ -488,7 +488,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield2 >> 10) & 31u);
+				return ((__bitfield2 >> 10) & seichou_seishin_MAXVALUE);
 			}
 			set
 			{
@@ -496,7 +496,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 31u << 10 ) ) | ( value << 10 );
+				__bitfield2 = ( __bitfield2 & ~( seichou_seishin_MAXVALUE << 10 ) ) | ( value << 10 );
 			}
 		
 		}
@@ -509,7 +509,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield2 >> 15) & 31u);
+				return ((__bitfield2 >> 15) & seichou_kashikosa_MAXVALUE);
 			}
 			set
 			{
@@ -517,7 +517,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 31u << 15 ) ) | ( value << 15 );
+				__bitfield2 = ( __bitfield2 & ~( seichou_kashikosa_MAXVALUE << 15 ) ) | ( value << 15 );
 			}
 		
 		}
@@ -531,7 +531,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// seichou_health is the last growth value, bits 20-24; the flags start at bit 25.
-				return ((__bitfield2 >> 20) & 31u);
+				return ((__bitfield2 >> 20) & seichou_health_MAXVALUE);
 			}
 			set
 			{
@@ -539,7 +539,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 31u << 20 ) ) | ( value << 20 );
+				__bitfield2 = ( __bitfield2 & ~( seichou_health_MAXVALUE << 20 ) ) | ( value << 20 );
 			}
 		
 		}
@@ -554,7 +554,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// The word-2 flags are individual bits 25, 26 and 27, followed by padding_20 at
 				// bit 28.
-				return ((__bitfield2 >> 25) & 1u);
+				return ((__bitfield2 >> 25) & memo_open_2_MAXVALUE);
 			}
 			set
 			{
@@ -562,7 +562,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 1u << 25 ) ) | ( value << 25 );
+				__bitfield2 = ( __bitfield2 & ~( memo_open_2_MAXVALUE << 25 ) ) | ( value << 25 );
 			}
 		
 		}
@@ -575,7 +575,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield2 >> 26) & 1u);
+				return ((__bitfield2 >> 26) & memo_open_3_MAXVALUE);
 			}
 			set
 			{
@@ -583,7 +583,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 1u << 26 ) ) | ( value << 26 );
+				__bitfield2 = ( __bitfield2 & ~( memo_open_3_MAXVALUE << 26 ) ) | ( value << 26 );
 			}
 		
 		}
@@ -596,7 +596,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield2 >> 27) & 1u);
+				return ((__bitfield2 >> 27) & memo_open_4_MAXVALUE);
 			}
 			set
 			{
@@ -604,7 +604,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 1u << 27 ) ) | ( value << 27 );
+				__bitfield2 = ( __bitfield2 & ~( memo_open_4_MAXVALUE << 27 ) ) | ( value << 27 );
 			}
 		
 		}
@@ -618,7 +618,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// padding_20 is bit 28, between the word-2 memo flags and mark.
-				return ((__bitfield2 >> 28) & 1u);
+				return ((__bitfield2 >> 28) & padding_20_MAXVALUE);
 			}
 			set
 			{
@@ -626,7 +626,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield2 = ( __bitfield2 & ~( 1u << 28 ) ) | ( value << 28 );
+				__bitfield2 = ( __bitfield2 & ~( padding_20_MAXVALUE << 28 ) ) | ( value << 28 );
 			}
 		
 		}
@@ -641,7 +641,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// The top three bits of word 2: a word of 0xA0000000 shifted right by 29 is 5.
-				return ((__bitfield2 >> 29) & 7u);
+				return ((__bitfield2 >> 29) & mark_MAXVALUE);
 			}
 			set
 			{
@@ -653,7 +653,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 7u << 29 is 0xE0000000; setting mark to 5 ORs in 0xA0000000 after those three
 				// bits are cleared.
-				__bitfield2 = ( __bitfield2 & ~( 7u << 29 ) ) | ( value << 29 );
+				__bitfield2 = ( __bitfield2 & ~( mark_MAXVALUE << 29 ) ) | ( value << 29 );
 			}
 		
 		}
@@ -668,7 +668,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// memo_open_5 is bit 0 of word 3; a word of 0x00000001 reads 1 and any higher bits
 				// are ignored.
-				return (__bitfield3 & 1u);
+				return (__bitfield3 & memo_open_5_MAXVALUE);
 			}
 			set
 			{
@@ -676,7 +676,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u ) ) | ( value << 0 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_5_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -691,7 +691,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// The sixteen flags from memo_open_5 to memo_open_20 use shifts 0 to 15, one bit
 				// each, in name order.
-				return ((__bitfield3 >> 1) & 1u);
+				return ((__bitfield3 >> 1) & memo_open_6_MAXVALUE);
 			}
 			set
 			{
@@ -701,7 +701,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// The mask 1u << 1 = 0x2 clears only this flag's bit, so neighbouring flags keep
 				// their values.
-				__bitfield3 = ( __bitfield3 & ~( 1u << 1 ) ) | ( value << 1 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_6_MAXVALUE << 1 ) ) | ( value << 1 );
 			}
 		
 		}
@@ -714,7 +714,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 2) & 1u);
+				return ((__bitfield3 >> 2) & memo_open_7_MAXVALUE);
 			}
 			set
 			{
@@ -722,7 +722,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 2 ) ) | ( value << 2 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_7_MAXVALUE << 2 ) ) | ( value << 2 );
 			}
 		
 		}
@@ -735,7 +735,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 3) & 1u);
+				return ((__bitfield3 >> 3) & memo_open_8_MAXVALUE);
 			}
 			set
 			{
@@ -743,7 +743,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 3 ) ) | ( value << 3 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_8_MAXVALUE << 3 ) ) | ( value << 3 );
 			}
 		
 		}
@@ -756,7 +756,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 4) & 1u);
+				return ((__bitfield3 >> 4) & memo_open_9_MAXVALUE);
 			}
 			set
 			{
@@ -764,7 +764,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 4 ) ) | ( value << 4 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_9_MAXVALUE << 4 ) ) | ( value << 4 );
 			}
 		
 		}
@@ -777,7 +777,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 5) & 1u);
+				return ((__bitfield3 >> 5) & memo_open_10_MAXVALUE);
 			}
 			set
 			{
@@ -785,7 +785,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 5 ) ) | ( value << 5 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_10_MAXVALUE << 5 ) ) | ( value << 5 );
 			}
 		
 		}
@@ -798,7 +798,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 6) & 1u);
+				return ((__bitfield3 >> 6) & memo_open_11_MAXVALUE);
 			}
 			set
 			{
@@ -806,7 +806,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 6 ) ) | ( value << 6 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_11_MAXVALUE << 6 ) ) | ( value << 6 );
 			}
 		
 		}
@@ -819,7 +819,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 7) & 1u);
+				return ((__bitfield3 >> 7) & memo_open_12_MAXVALUE);
 			}
 			set
 			{
@@ -827,7 +827,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 7 ) ) | ( value << 7 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_12_MAXVALUE << 7 ) ) | ( value << 7 );
 			}
 		
 		}
@@ -840,7 +840,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 8) & 1u);
+				return ((__bitfield3 >> 8) & memo_open_13_MAXVALUE);
 			}
 			set
 			{
@@ -848,7 +848,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 8 ) ) | ( value << 8 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_13_MAXVALUE << 8 ) ) | ( value << 8 );
 			}
 		
 		}
@@ -861,7 +861,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 9) & 1u);
+				return ((__bitfield3 >> 9) & memo_open_14_MAXVALUE);
 			}
 			set
 			{
@@ -869,7 +869,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 9 ) ) | ( value << 9 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_14_MAXVALUE << 9 ) ) | ( value << 9 );
 			}
 		
 		}
@@ -882,7 +882,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 10) & 1u);
+				return ((__bitfield3 >> 10) & memo_open_15_MAXVALUE);
 			}
 			set
 			{
@@ -890,7 +890,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 10 ) ) | ( value << 10 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_15_MAXVALUE << 10 ) ) | ( value << 10 );
 			}
 		
 		}
@@ -903,7 +903,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 11) & 1u);
+				return ((__bitfield3 >> 11) & memo_open_16_MAXVALUE);
 			}
 			set
 			{
@@ -911,7 +911,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 11 ) ) | ( value << 11 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_16_MAXVALUE << 11 ) ) | ( value << 11 );
 			}
 		
 		}
@@ -924,7 +924,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 12) & 1u);
+				return ((__bitfield3 >> 12) & memo_open_17_MAXVALUE);
 			}
 			set
 			{
@@ -932,7 +932,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 12 ) ) | ( value << 12 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_17_MAXVALUE << 12 ) ) | ( value << 12 );
 			}
 		
 		}
@@ -945,7 +945,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 13) & 1u);
+				return ((__bitfield3 >> 13) & memo_open_18_MAXVALUE);
 			}
 			set
 			{
@@ -953,7 +953,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 13 ) ) | ( value << 13 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_18_MAXVALUE << 13 ) ) | ( value << 13 );
 			}
 		
 		}
@@ -966,7 +966,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return ((__bitfield3 >> 14) & 1u);
+				return ((__bitfield3 >> 14) & memo_open_19_MAXVALUE);
 			}
 			set
 			{
@@ -974,7 +974,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 14 ) ) | ( value << 14 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_19_MAXVALUE << 14 ) ) | ( value << 14 );
 			}
 		
 		}
@@ -988,7 +988,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// memo_open_20 is bit 15, the last of the contiguous flag run in word 3.
-				return ((__bitfield3 >> 15) & 1u);
+				return ((__bitfield3 >> 15) & memo_open_20_MAXVALUE);
 			}
 			set
 			{
@@ -996,7 +996,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 15 ) ) | ( value << 15 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_20_MAXVALUE << 15 ) ) | ( value << 15 );
 			}
 		
 		}
@@ -1011,7 +1011,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Bits 16-27: a word of 0x0FFF0000 shifted right by 16 and masked with 4095 reads
 				// 4095.
-				return ((__bitfield3 >> 16) & 4095u);
+				return ((__bitfield3 >> 16) & padding_30_MAXVALUE);
 			}
 			set
 			{
@@ -1021,7 +1021,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 4095u << 16 is 0x0FFF0000, so the write leaves the sixteen flags below and the
 				// bits 28-31 above untouched.
-				__bitfield3 = ( __bitfield3 & ~( 4095u << 16 ) ) | ( value << 16 );
+				__bitfield3 = ( __bitfield3 & ~( padding_30_MAXVALUE << 16 ) ) | ( value << 16 );
 			}
 		
 		}
@@ -1036,7 +1036,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// memo_open_29 is bit 28, placed above padding_30 rather than next to
 				// memo_open_20.
-				return ((__bitfield3 >> 28) & 1u);
+				return ((__bitfield3 >> 28) & memo_open_29_MAXVALUE);
 			}
 			set
 			{
@@ -1044,7 +1044,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 28 ) ) | ( value << 28 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_29_MAXVALUE << 28 ) ) | ( value << 28 );
 			}
 		
 		}
@@ -1058,7 +1058,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// Bits 29-30, a 2-bit range read as 0-3.
-				return ((__bitfield3 >> 29) & 3u);
+				return ((__bitfield3 >> 29) & padding_31_MAXVALUE);
 			}
 			set
 			{
@@ -1068,7 +1068,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 3u << 29 is 0x60000000; clearing it keeps memo_open_29 at bit 28 and
 				// memo_open_30 at bit 31.
-				__bitfield3 = ( __bitfield3 & ~( 3u << 29 ) ) | ( value << 29 );
+				__bitfield3 = ( __bitfield3 & ~( padding_31_MAXVALUE << 29 ) ) | ( value << 29 );
 			}
 		
 		}
@@ -1083,7 +1083,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// memo_open_30 is the sign-position bit 31 of word 3; as UInt32 the shift is
 				// logical, so the result is 0 or 1.
-				return ((__bitfield3 >> 31) & 1u);
+				return ((__bitfield3 >> 31) & memo_open_30_MAXVALUE);
 			}
 			set
 			{
@@ -1091,7 +1091,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 				}
-				__bitfield3 = ( __bitfield3 & ~( 1u << 31 ) ) | ( value << 31 );
+				__bitfield3 = ( __bitfield3 & ~( memo_open_30_MAXVALUE << 31 ) ) | ( value << 31 );
 			}
 		
 		}
@@ -1106,7 +1106,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// Masking with 4294967295u keeps every bit, so this returns the whole word
 				// unchanged.
-				return (__bitfield4 & 4294967295u);
+				return (__bitfield4 & padding_40_MAXVALUE);
 			}
 			set
 			{
@@ -1117,7 +1117,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// ~(4294967295u) is 0, so the expression reduces to value and the assignment
 				// replaces all of word 4.
-				__bitfield4 = ( __bitfield4 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield4 = ( __bitfield4 & ~( padding_40_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1131,7 +1131,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// Same full-word form as padding_40: the whole of __bitfield5 is returned as is.
-				return (__bitfield5 & 4294967295u);
+				return (__bitfield5 & padding_50_MAXVALUE);
 			}
 			set
 			{
@@ -1139,7 +1139,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield5 = ( __bitfield5 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield5 = ( __bitfield5 & ~( padding_50_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1153,7 +1153,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// Words 4 through 30 follow this pattern: each getter returns its whole word.
-				return (__bitfield6 & 4294967295u);
+				return (__bitfield6 & padding_60_MAXVALUE);
 			}
 			set
 			{
@@ -1162,7 +1162,7 @@ namespace PRITETO.WP8_2018.Datastruct
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
 				// Like the other full-word setters, this overwrites all 32 bits of __bitfield6.
-				__bitfield6 = ( __bitfield6 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield6 = ( __bitfield6 & ~( padding_60_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1175,7 +1175,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield7 & 4294967295u);
+				return (__bitfield7 & padding_70_MAXVALUE);
 			}
 			set
 			{
@@ -1183,7 +1183,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield7 = ( __bitfield7 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield7 = ( __bitfield7 & ~( padding_70_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1196,7 +1196,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield8 & 4294967295u);
+				return (__bitfield8 & padding_80_MAXVALUE);
 			}
 			set
 			{
@@ -1204,7 +1204,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield8 = ( __bitfield8 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield8 = ( __bitfield8 & ~( padding_80_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1217,7 +1217,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield9 & 4294967295u);
+				return (__bitfield9 & padding_90_MAXVALUE);
 			}
 			set
 			{
@@ -1225,7 +1225,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield9 = ( __bitfield9 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield9 = ( __bitfield9 & ~( padding_90_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1238,7 +1238,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield10 & 4294967295u);
+				return (__bitfield10 & padding_100_MAXVALUE);
 			}
 			set
 			{
@@ -1246,7 +1246,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield10 = ( __bitfield10 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield10 = ( __bitfield10 & ~( padding_100_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1259,7 +1259,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield11 & 4294967295u);
+				return (__bitfield11 & padding_110_MAXVALUE);
 			}
 			set
 			{
@@ -1267,7 +1267,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield11 = ( __bitfield11 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield11 = ( __bitfield11 & ~( padding_110_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1280,7 +1280,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield12 & 4294967295u);
+				return (__bitfield12 & padding_120_MAXVALUE);
 			}
 			set
 			{
@@ -1288,7 +1288,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield12 = ( __bitfield12 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield12 = ( __bitfield12 & ~( padding_120_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1301,7 +1301,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield13 & 4294967295u);
+				return (__bitfield13 & padding_130_MAXVALUE);
 			}
 			set
 			{
@@ -1309,7 +1309,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield13 = ( __bitfield13 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield13 = ( __bitfield13 & ~( padding_130_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1322,7 +1322,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield14 & 4294967295u);
+				return (__bitfield14 & padding_140_MAXVALUE);
 			}
 			set
 			{
@@ -1330,7 +1330,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield14 = ( __bitfield14 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield14 = ( __bitfield14 & ~( padding_140_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1343,7 +1343,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield15 & 4294967295u);
+				return (__bitfield15 & padding_150_MAXVALUE);
 			}
 			set
 			{
@@ -1351,7 +1351,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield15 = ( __bitfield15 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield15 = ( __bitfield15 & ~( padding_150_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1364,7 +1364,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield16 & 4294967295u);
+				return (__bitfield16 & padding_160_MAXVALUE);
 			}
 			set
 			{
@@ -1372,7 +1372,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield16 = ( __bitfield16 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield16 = ( __bitfield16 & ~( padding_160_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1385,7 +1385,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield17 & 4294967295u);
+				return (__bitfield17 & padding_170_MAXVALUE);
 			}
 			set
 			{
@@ -1393,7 +1393,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield17 = ( __bitfield17 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield17 = ( __bitfield17 & ~( padding_170_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1406,7 +1406,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield18 & 4294967295u);
+				return (__bitfield18 & padding_180_MAXVALUE);
 			}
 			set
 			{
@@ -1414,7 +1414,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield18 = ( __bitfield18 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield18 = ( __bitfield18 & ~( padding_180_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1427,7 +1427,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield19 & 4294967295u);
+				return (__bitfield19 & padding_190_MAXVALUE);
 			}
 			set
 			{
@@ -1435,7 +1435,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield19 = ( __bitfield19 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield19 = ( __bitfield19 & ~( padding_190_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1448,7 +1448,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield20 & 4294967295u);
+				return (__bitfield20 & padding_200_MAXVALUE);
 			}
 			set
 			{
@@ -1456,7 +1456,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield20 = ( __bitfield20 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield20 = ( __bitfield20 & ~( padding_200_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1469,7 +1469,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield21 & 4294967295u);
+				return (__bitfield21 & padding_210_MAXVALUE);
 			}
 			set
 			{
@@ -1477,7 +1477,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield21 = ( __bitfield21 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield21 = ( __bitfield21 & ~( padding_210_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1490,7 +1490,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield22 & 4294967295u);
+				return (__bitfield22 & padding_220_MAXVALUE);
 			}
 			set
 			{
@@ -1498,7 +1498,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield22 = ( __bitfield22 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield22 = ( __bitfield22 & ~( padding_220_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1511,7 +1511,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield23 & 4294967295u);
+				return (__bitfield23 & padding_230_MAXVALUE);
 			}
 			set
 			{
@@ -1519,7 +1519,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield23 = ( __bitfield23 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield23 = ( __bitfield23 & ~( padding_230_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1532,7 +1532,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield24 & 4294967295u);
+				return (__bitfield24 & padding_240_MAXVALUE);
 			}
 			set
 			{
@@ -1540,7 +1540,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield24 = ( __bitfield24 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield24 = ( __bitfield24 & ~( padding_240_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1553,7 +1553,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield25 & 4294967295u);
+				return (__bitfield25 & padding_250_MAXVALUE);
 			}
 			set
 			{
@@ -1561,7 +1561,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield25 = ( __bitfield25 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield25 = ( __bitfield25 & ~( padding_250_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1574,7 +1574,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield26 & 4294967295u);
+				return (__bitfield26 & padding_260_MAXVALUE);
 			}
 			set
 			{
@@ -1582,7 +1582,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield26 = ( __bitfield26 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield26 = ( __bitfield26 & ~( padding_260_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1595,7 +1595,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield27 & 4294967295u);
+				return (__bitfield27 & padding_270_MAXVALUE);
 			}
 			set
 			{
@@ -1603,7 +1603,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield27 = ( __bitfield27 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield27 = ( __bitfield27 & ~( padding_270_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1616,7 +1616,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield28 & 4294967295u);
+				return (__bitfield28 & padding_280_MAXVALUE);
 			}
 			set
 			{
@@ -1624,7 +1624,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield28 = ( __bitfield28 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield28 = ( __bitfield28 & ~( padding_280_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1637,7 +1637,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield29 & 4294967295u);
+				return (__bitfield29 & padding_290_MAXVALUE);
 			}
 			set
 			{
@@ -1645,7 +1645,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield29 = ( __bitfield29 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield29 = ( __bitfield29 & ~( padding_290_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1659,7 +1659,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// padding_300 is the last full-word padding before the split word 31.
-				return (__bitfield30 & 4294967295u);
+				return (__bitfield30 & padding_300_MAXVALUE);
 			}
 			set
 			{
@@ -1667,7 +1667,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield30 = ( __bitfield30 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield30 = ( __bitfield30 & ~( padding_300_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1681,7 +1681,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// padding_310 is the low byte of word 31; a word of 0x0000AB12 reads 0x12.
-				return (__bitfield31 & 255u);
+				return (__bitfield31 & padding_310_MAXVALUE);
 			}
 			set
 			{
@@ -1690,7 +1690,7 @@ namespace PRITETO.WP8_2018.Datastruct
 					throw new System.ArgumentException( "最大値を超えてます(0-255)" );
 				}
 				// ~255u keeps bits 8-31, so sinpai and padding_311 survive this write.
-				__bitfield31 = ( __bitfield31 & ~( 255u ) ) | ( value << 0 );
+				__bitfield31 = ( __bitfield31 & ~( padding_310_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1705,7 +1705,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// sinpai is the second byte of word 31: a word of 0x0000AB12 shifted right by 8
 				// and masked gives 0xAB = 171.
-				return ((__bitfield31 >> 8) & 255u);
+				return ((__bitfield31 >> 8) & sinpai_MAXVALUE);
 			}
 			set
 			{
@@ -1715,7 +1715,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 255u << 8 is 0x0000FF00; only that byte is cleared and replaced, so a value of
 				// 200 stores 0xC800 there.
-				__bitfield31 = ( __bitfield31 & ~( 255u << 8 ) ) | ( value << 8 );
+				__bitfield31 = ( __bitfield31 & ~( sinpai_MAXVALUE << 8 ) ) | ( value << 8 );
 			}
 		
 		}
@@ -1730,7 +1730,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			{
 				// The high 16 bits of word 31; after the shift by 16 nothing remains above the
 				// field, so the mask never drops a bit.
-				return ((__bitfield31 >> 16) & 65535u);
+				return ((__bitfield31 >> 16) & padding_311_MAXVALUE);
 			}
 			set
 			{
@@ -1740,7 +1740,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// 65535u << 16 is 0xFFFF0000, so the lower two bytes, including sinpai, are
 				// preserved.
-				__bitfield31 = ( __bitfield31 & ~( 65535u << 16 ) ) | ( value << 16 );
+				__bitfield31 = ( __bitfield31 & ~( padding_311_MAXVALUE << 16 ) ) | ( value << 16 );
 			}
 		
 		}
@@ -1754,7 +1754,7 @@ namespace PRITETO.WP8_2018.Datastruct
 			get
 			{
 				// Words 32 and 33 are again single full-width padding properties.
-				return (__bitfield32 & 4294967295u);
+				return (__bitfield32 & padding_320_MAXVALUE);
 			}
 			set
 			{
@@ -1762,7 +1762,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				{
 					throw new System.ArgumentException( "最大値を超えてます(0-4294967295)" );
 				}
-				__bitfield32 = ( __bitfield32 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield32 = ( __bitfield32 & ~( padding_320_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
@@ -1775,7 +1775,7 @@ namespace PRITETO.WP8_2018.Datastruct
 		{
 			get
 			{
-				return (__bitfield33 & 4294967295u);
+				return (__bitfield33 & padding_330_MAXVALUE);
 			}
 			set
 			{
@@ -1785,7 +1785,7 @@ namespace PRITETO.WP8_2018.Datastruct
 				}
 				// With a zero mask, this assignment replaces all of __bitfield33, the final word
 				// of the record.
-				__bitfield33 = ( __bitfield33 & ~( 4294967295u ) ) | ( value << 0 );
+				__bitfield33 = ( __bitfield33 & ~( padding_330_MAXVALUE ) ) | ( value << 0 );
 			}
 		
 		}
