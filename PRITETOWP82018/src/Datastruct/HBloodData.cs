@@ -35,11 +35,11 @@ namespace PRITETO.WP8_2018.Datastruct
 		/// <summary> 父の血統番号（ワード0 bits 0-15） </summary>
 		public uint father_num {
 			get {
-				return __bitfield0 & 65535u;
+				return __bitfield0 & father_num_MAXVALUE;
 			}
 
 			set {
-				if (value > 65535u) {
+				if (value > father_num_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				__bitfield0 = (__bitfield0 & 4294901760u) | value;
@@ -49,11 +49,11 @@ namespace PRITETO.WP8_2018.Datastruct
 		/// <summary> 母の血統番号（ワード0 bits 16-31） </summary>
 		public uint mother_num {
 			get {
-				return (__bitfield0 >> 16) & 65535u;
+				return (__bitfield0 >> 16) & mother_num_MAXVALUE;
 			}
 
 			set {
-				if (value > 65535u) {
+				if (value > mother_num_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				__bitfield0 = (__bitfield0 & 65535u) | (value << 16);

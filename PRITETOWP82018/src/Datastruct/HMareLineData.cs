@@ -120,11 +120,11 @@ namespace PRITETO.WP8_2018.Datastruct
 			get {
 				// Masking with 4294967295 keeps every bit, so the getter returns the word exactly
 				// as stored.
-				return __bitfield0 & 4294967295u;
+				return __bitfield0 & mare_num_1_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > mare_num_1_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				// A full-width setter replaces the whole word, because no other field shares it.
@@ -134,11 +134,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint mare_num_2 {
 			get {
-				return __bitfield1 & 4294967295u;
+				return __bitfield1 & mare_num_2_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > mare_num_2_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield1 = value;
@@ -147,11 +147,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint mare_line_num {
 			get {
-				return __bitfield2 & 4294967295u;
+				return __bitfield2 & mare_line_num_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > mare_line_num_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield2 = value;
@@ -176,11 +176,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint klass {
 			get {
-				return (__bitfield3 >> 13) & 7u;
+				return (__bitfield3 >> 13) & klass_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > klass_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				// 0xFFFF1FFF clears bits 13-15, leaving birth below and padding_30 above.
@@ -190,11 +190,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint padding_30 {
 			get {
-				return (__bitfield3 >> 16) & 7u;
+				return (__bitfield3 >> 16) & padding_30_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > padding_30_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				__bitfield3 = (__bitfield3 & 4294508543u) | (value << 16);
@@ -205,11 +205,11 @@ namespace PRITETO.WP8_2018.Datastruct
 			get {
 				// joutai takes bits 19-20. Shifting right by 19 and masking with 3 separates it
 				// from syoyuu at bit 21.
-				return (__bitfield3 >> 19) & 3u;
+				return (__bitfield3 >> 19) & joutai_MAXVALUE;
 			}
 
 			set {
-				if (value > 3u) {
+				if (value > joutai_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-3)");
 				}
 				// 0xFFE7FFFF clears bits 19-20.
@@ -219,11 +219,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint syoyuu {
 			get {
-				return (__bitfield3 >> 21) & 1u;
+				return (__bitfield3 >> 21) & syoyuu_MAXVALUE;
 			}
 
 			set {
-				if (value > 1u) {
+				if (value > syoyuu_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-1)");
 				}
 				// 0xFFDFFFFF clears bit 21 only.
@@ -233,11 +233,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint gender {
 			get {
-				return (__bitfield3 >> 22) & 3u;
+				return (__bitfield3 >> 22) & gender_MAXVALUE;
 			}
 
 			set {
-				if (value > 3u) {
+				if (value > gender_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-3)");
 				}
 				// 0xFF3FFFFF clears bits 22-23. Because value is at most 3, value << 22 stays
@@ -263,11 +263,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_1 {
 			get {
-				return __bitfield4 & 4294967295u;
+				return __bitfield4 & name_1_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_1_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				// name_1 through name_12 all follow this whole-word pattern, each on its own word
@@ -278,11 +278,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_2 {
 			get {
-				return __bitfield5 & 4294967295u;
+				return __bitfield5 & name_2_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_2_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield5 = value;
@@ -291,11 +291,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_3 {
 			get {
-				return __bitfield6 & 4294967295u;
+				return __bitfield6 & name_3_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_3_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield6 = value;
@@ -304,11 +304,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_4 {
 			get {
-				return __bitfield7 & 4294967295u;
+				return __bitfield7 & name_4_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_4_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield7 = value;
@@ -317,11 +317,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_5 {
 			get {
-				return __bitfield8 & 4294967295u;
+				return __bitfield8 & name_5_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_5_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield8 = value;
@@ -330,11 +330,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_6 {
 			get {
-				return __bitfield9 & 4294967295u;
+				return __bitfield9 & name_6_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_6_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield9 = value;
@@ -343,11 +343,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_7 {
 			get {
-				return __bitfield10 & 4294967295u;
+				return __bitfield10 & name_7_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_7_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield10 = value;
@@ -356,11 +356,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_8 {
 			get {
-				return __bitfield11 & 4294967295u;
+				return __bitfield11 & name_8_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_8_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield11 = value;
@@ -369,11 +369,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_9 {
 			get {
-				return __bitfield12 & 4294967295u;
+				return __bitfield12 & name_9_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_9_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield12 = value;
@@ -382,11 +382,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_10 {
 			get {
-				return __bitfield13 & 4294967295u;
+				return __bitfield13 & name_10_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_10_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield13 = value;
@@ -395,11 +395,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_11 {
 			get {
-				return __bitfield14 & 4294967295u;
+				return __bitfield14 & name_11_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_11_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield14 = value;
@@ -408,11 +408,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint name_12 {
 			get {
-				return __bitfield15 & 4294967295u;
+				return __bitfield15 & name_12_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > name_12_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				__bitfield15 = value;
@@ -422,11 +422,11 @@ namespace PRITETO.WP8_2018.Datastruct
 		public uint name_13 {
 			get {
 				// Unlike the other name words, name_13 is only the low half of word 16.
-				return __bitfield16 & 65535u;
+				return __bitfield16 & name_13_MAXVALUE;
 			}
 
 			set {
-				if (value > 65535u) {
+				if (value > name_13_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// 0xFFFF0000 keeps kachikura while the low half is replaced.
@@ -437,11 +437,11 @@ namespace PRITETO.WP8_2018.Datastruct
 		public uint kachikura {
 			get {
 				// Example: a word 16 value of 0x00070042 reads as kachikura 7 and name_13 0x42.
-				return (__bitfield16 >> 16) & 65535u;
+				return (__bitfield16 >> 16) & kachikura_MAXVALUE;
 			}
 
 			set {
-				if (value > 65535u) {
+				if (value > kachikura_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// Clearing with 65535 keeps name_13. Because value is at most 65535, value << 16
@@ -452,11 +452,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint padding_170 {
 			get {
-				return __bitfield17 & 4294967295u;
+				return __bitfield17 & padding_170_MAXVALUE;
 			}
 
 			set {
-				if (value > 4294967295u) {
+				if (value > padding_170_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				// padding_170 takes the whole last word, so its value passes through Decode and

@@ -70,13 +70,13 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint race_name_num {
 			get {
-				return __bitfield0 & 65535u;
+				return __bitfield0 & race_name_num_MAXVALUE;
 			}
 
 			set {
 				// The range check runs before any write, so a rejected value leaves the word as it
 				// was.
-				if (value > 65535u) {
+				if (value > race_name_num_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// The mask 4294901760 is 0xFFFF0000, which keeps race_kaku in the high half while
@@ -87,11 +87,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint race_kaku {
 			get {
-				return (__bitfield0 >> 16) & 65535u;
+				return (__bitfield0 >> 16) & race_kaku_MAXVALUE;
 			}
 
 			set {
-				if (value > 65535u) {
+				if (value > race_kaku_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// Example: with word 0 at 0x00000123, setting 5 gives (0x123 & 0xFFFF) | (5 << 16)
@@ -102,11 +102,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint type_age {
 			get {
-				return __bitfield1 & 7u;
+				return __bitfield1 & type_age_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > type_age_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				// 4294967288 is 0xFFFFFFF8, which clears only bits 0-2, the bits type_age
@@ -117,11 +117,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint type_gender {
 			get {
-				return (__bitfield1 >> 3) & 7u;
+				return (__bitfield1 >> 3) & type_gender_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > type_gender_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				// Each mask in this word is all ones except for the field's own bits; here
@@ -132,11 +132,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint type_kokusai {
 			get {
-				return (__bitfield1 >> 6) & 7u;
+				return (__bitfield1 >> 6) & type_kokusai_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > type_kokusai_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				__bitfield1 = (__bitfield1 & 4294966847u) | (value << 6);
@@ -145,11 +145,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint is_kongou {
 			get {
-				return (__bitfield1 >> 9) & 1u;
+				return (__bitfield1 >> 9) & is_kongou_MAXVALUE;
 			}
 
 			set {
-				if (value > 1u) {
+				if (value > is_kongou_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-1)");
 				}
 				__bitfield1 = (__bitfield1 & 4294966783u) | (value << 9);
@@ -158,11 +158,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint is_dirt {
 			get {
-				return (__bitfield1 >> 10) & 1u;
+				return (__bitfield1 >> 10) & is_dirt_MAXVALUE;
 			}
 
 			set {
-				if (value > 1u) {
+				if (value > is_dirt_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-1)");
 				}
 				__bitfield1 = (__bitfield1 & 4294966271u) | (value << 10);
@@ -173,11 +173,11 @@ namespace PRITETO.WP8_2018.Datastruct
 			get {
 				// Example: a word 1 value of 14 << 11 = 28672 reads back as distance 14, whatever
 				// the other fields hold outside bits 11-15.
-				return (__bitfield1 >> 11) & 31u;
+				return (__bitfield1 >> 11) & distance_MAXVALUE;
 			}
 
 			set {
-				if (value > 31u) {
+				if (value > distance_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-31)");
 				}
 				// 0xFFFF07FF clears bits 11-15. Because value is at most 31, value << 11 never
@@ -188,11 +188,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint padding_20 {
 			get {
-				return (__bitfield1 >> 16) & 1u;
+				return (__bitfield1 >> 16) & padding_20_MAXVALUE;
 			}
 
 			set {
-				if (value > 1u) {
+				if (value > padding_20_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-1)");
 				}
 				__bitfield1 = (__bitfield1 & 4294901759u) | (value << 16);
@@ -201,11 +201,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint grade {
 			get {
-				return (__bitfield1 >> 17) & 15u;
+				return (__bitfield1 >> 17) & grade_MAXVALUE;
 			}
 
 			set {
-				if (value > 15u) {
+				if (value > grade_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-15)");
 				}
 				// 0xFFE1FFFF clears bits 17-20, the four grade bits between padding_20 and
@@ -216,11 +216,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint fullgate {
 			get {
-				return (__bitfield1 >> 21) & 7u;
+				return (__bitfield1 >> 21) & fullgate_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > fullgate_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				__bitfield1 = (__bitfield1 & 4280287231u) | (value << 21);
@@ -229,11 +229,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint is_jpn {
 			get {
-				return (__bitfield1 >> 24) & 1u;
+				return (__bitfield1 >> 24) & is_jpn_MAXVALUE;
 			}
 
 			set {
-				if (value > 1u) {
+				if (value > is_jpn_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-1)");
 				}
 				__bitfield1 = (__bitfield1 & 4278190079u) | (value << 24);
@@ -244,11 +244,11 @@ namespace PRITETO.WP8_2018.Datastruct
 			get {
 				// ticket spans bits 25-29. Shifting right by 25 leaves padding_21 in the two bits
 				// above it, and the mask 31 drops them.
-				return (__bitfield1 >> 25) & 31u;
+				return (__bitfield1 >> 25) & ticket_MAXVALUE;
 			}
 
 			set {
-				if (value > 31u) {
+				if (value > ticket_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-31)");
 				}
 				// 0xC1FFFFFF clears bits 25-29 while keeping is_jpn below and padding_21 above.
@@ -258,11 +258,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint padding_21 {
 			get {
-				return (__bitfield1 >> 30) & 3u;
+				return (__bitfield1 >> 30) & padding_21_MAXVALUE;
 			}
 
 			set {
-				if (value > 3u) {
+				if (value > padding_21_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-3)");
 				}
 				// 1073741823 is 0x3FFFFFFF. Because value is at most 3, value << 30 fills only the
@@ -273,11 +273,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint padding_30 {
 			get {
-				return __bitfield2 & 7u;
+				return __bitfield2 & padding_30_MAXVALUE;
 			}
 
 			set {
-				if (value > 7u) {
+				if (value > padding_30_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-7)");
 				}
 				__bitfield2 = (__bitfield2 & 4294967288u) | value;
@@ -302,11 +302,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint weight {
 			get {
-				return (__bitfield2 >> 10) & 15u;
+				return (__bitfield2 >> 10) & weight_MAXVALUE;
 			}
 
 			set {
-				if (value > 15u) {
+				if (value > weight_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-15)");
 				}
 				__bitfield2 = (__bitfield2 & 4294951935u) | (value << 10);
@@ -315,11 +315,11 @@ namespace PRITETO.WP8_2018.Datastruct
 
 		public uint unknown_1 {
 			get {
-				return (__bitfield2 >> 14) & 15u;
+				return (__bitfield2 >> 14) & unknown_1_MAXVALUE;
 			}
 
 			set {
-				if (value > 15u) {
+				if (value > unknown_1_MAXVALUE) {
 					throw new ArgumentException("最大値を超えてます(0-15)");
 				}
 				__bitfield2 = (__bitfield2 & 4294721535u) | (value << 14);
