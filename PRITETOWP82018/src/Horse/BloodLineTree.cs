@@ -134,8 +134,7 @@ namespace PRITETO.WP8_2018.Horse
 
                 if (leaf.childNode != null)
                 {
-                    BloodNode childNode = leaf.childNode;
-                    NodeEachSub(childNode, obj, func, indentLevel + 1);
+                    NodeEachSub(leaf.childNode, obj, func, indentLevel + 1);
                 }
 
                 if (leaf.nextBrother == null) break;

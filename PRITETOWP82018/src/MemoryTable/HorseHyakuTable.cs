@@ -21,16 +21,12 @@ namespace PRITETO.WP8_2018.MemoryTable
 
         protected byte[] ReadMemory()
         {
-            uint size = record_size_ * record_length_;
-            uint address = data_address_;
-
-            return pm_.ReadMemory(address, size);
+            return pm_.ReadMemory(data_address_, record_size_ * record_length_);
         }
 
         protected void WriteMemory()
         {
-            uint address = data_address_;
-            pm_.WriteMemory(address, table_.ToArray());
+            pm_.WriteMemory(data_address_, table_.ToArray());
         }
 
         protected void WriteMemory(uint record_num)
