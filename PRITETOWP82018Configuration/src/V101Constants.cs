@@ -51,7 +51,7 @@ namespace PRITETO.WP8_2018.Configuration
 		public const uint NULL_RACE_PROGRAM_NUMBER = 65535;
 
 		/// <summary>
-		/// ヌル地質名番号（13000）
+		/// ヌル史実名番号（13000）
 		/// </summary>
 		public const uint NULL_SHIZITSU_NUMBER = 13000;
 
@@ -191,13 +191,13 @@ namespace PRITETO.WP8_2018.Configuration
 		// 所有子馬名前最大数（141）
 		public const uint HORSE_OWNERSHIP_CHILD_MAX = 141;
 
-		// 地質データポインタアドレス(14827688)
+		// 史実データポインタアドレス(14827688)
 		public const uint HORSE_SHIZITSU_NAME_TABLE_POINTER_ADDRESS = 14827688;
 
-		// 地質名データサイズ(2)
+		// 史実名データサイズ(2)
 		public const uint HORSE_SHIZITSU_NAME_DATA_SIZE = 2;
 
-		// 地質名データ最大数(13000)
+		// 史実名データ最大数(13000)
 		public const uint HORSE_SHIZITSU_NAME_MAX = 13000;
 
 		// レース名マスターテーブルポインタアドレス（14827808）
